@@ -93,7 +93,7 @@ namespace QUALARA.Common.Model.EMS
                 }
             }
 
-            // Success is never set here, so it stays false; callers have only ErrList to go by.
+            result.Success = result.ErrList.Count == 0;
             return result;
         }
 

@@ -1,6 +1,4 @@
 using QUALARA.Common.Model.QUALARA;
-using QUALARA.Common.Model.QUALARA.FieldOpertationsManager;
-using QUALARA.Common.Utility;
 using System;
 using System.Collections.Generic;
 using System.Text;

@@ -4,10 +4,8 @@ using System.Collections.Generic;
 using System.Text;
 using System.Data.SqlClient;
 using System.Security.Cryptography;
-using QUALARA.Common.Helper;
 using QUALARA.Common.Model.QUALARA;
 using QUALARA.Common.Model;
-using QUALARA.Common.Framework;
 
 namespace QUALARA.Common.Model.QUALARA
 {
@@ -15,17 +13,15 @@ namespace QUALARA.Common.Model.QUALARA
     /// Writes one estimate's vehicle record and line items into the EMSVEH and EMSLIN tables, one
     /// row per call. Each row is tied to its envelope by EnvelopeID.
     /// </summary>
-    public class EMSData
+    public partial class EMSData
     {
-        private SQLDatabaseHelper SQLHelper;
-
         /// <summary>
         /// Inserts one vehicle row for the given envelope and returns the key produced by
         /// QueryReturnKeyInt. Text and small-number fields are bound as received, with no
         /// conversion or trimming. Their SqlDbType must stay compatible with the EMSVEH column
         /// types.
         /// </summary>
-        public int InsertVEH(Int32 EnvelopeID, QUALARA.Common.Integration.CIECA.EMS.VEH VEHData)
+        public int InsertVEH(Int32 EnvelopeID, global::QUALARA.Common.Integration.CIECA.EMS.VEH VEHData)
         {
             #region SQL STRING
 
@@ -153,7 +149,7 @@ namespace QUALARA.Common.Model.QUALARA
         /// fields are bound as received. Y/N flags become bit values with NULL for empty input, and
         /// amounts and hours become decimals with NULL for empty or unparseable input.
         /// </summary>
-        public int InsertLIN(Int32 EnvelopeID, QUALARA.Common.Integration.CIECA.EMS.LIN LINData)
+        public int InsertLIN(Int32 EnvelopeID, global::QUALARA.Common.Integration.CIECA.EMS.LIN LINData)
         {
             #region SQL STRING
 
@@ -480,6 +476,15 @@ namespace QUALARA.Common.Model.QUALARA
             else
             {
                 SQLParamList.Add(new SqlParameter("@PRT_DSMK_P", SqlDbType.Decimal) { Value = DBNull.Value });
+            }
+
+            if (!String.IsNullOrEmpty(LINData.PRT_DSMK_M) && Decimal.TryParse(LINData.PRT_DSMK_M, out DecimalTryParseResult))
+            {
+                SQLParamList.Add(new SqlParameter("@PRT_DSMK_M", SqlDbType.Decimal) { Value = DecimalTryParseResult });
+            }
+            else
+            {
+                SQLParamList.Add(new SqlParameter("@PRT_DSMK_M", SqlDbType.Decimal) { Value = DBNull.Value });
             }
 
             if (!String.IsNullOrEmpty(LINData.DB_HRS) && Decimal.TryParse(LINData.DB_HRS, out DecimalTryParseResult))

@@ -4,7 +4,6 @@ using System.Text;
 using System.Data;
 using System.Data.SqlClient;
 
-using QUALARA.Common.Exceptions;
 using QUALARA.Common.Integration.CIECA.EMS;
 
 namespace QUALARA.Common.Model.QUALARA

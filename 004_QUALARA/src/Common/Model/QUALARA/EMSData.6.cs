@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using MySql.Data.MySqlClient;
 using QUALARA.Common.Integration.CIECA.EMS;
 using System.Data.SqlClient;
 using System.Data;

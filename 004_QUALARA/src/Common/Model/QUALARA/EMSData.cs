@@ -109,33 +109,33 @@ namespace QUALARA.Common.Model.QUALARA
 			// its value depends on the parse result.
 			List<SqlParameter> parameters = new List<SqlParameter>
             {				
-                new SqlParameter("@EST_SYSTEM,", SqlDbType.Char)		{ Value = ENVData.EST_SYSTEM},
-                new SqlParameter("@SW_VERSION,",SqlDbType.VarChar)		{ Value = ENVData.SW_VERSION},
-                new SqlParameter("@DB_VERSION,", SqlDbType.VarChar)		{ Value = ENVData.DB_VERSION},
-                new SqlParameter("@DB_DATE,", SqlDbType.Char)			{ Value = ENVData.DB_DATE},
-                new SqlParameter("@UNQFILE_ID,", SqlDbType.VarChar)		{ Value = ENVData.UNQFILE_ID},
-                new SqlParameter("@RO_ID,", SqlDbType.VarChar)			{ Value = ENVData.RO_ID},		
-                new SqlParameter("@ESTFILE_ID,", SqlDbType.VarChar)		{ Value = ENVData.ESTFILE_ID},
-                new SqlParameter("@SUPP_NO,", SqlDbType.Char)			{ Value = ENVData.SUPP_NO},			
-                new SqlParameter("@EST_CTRY,", SqlDbType.Char)			{ Value = ENVData.EST_CTRY},		
-                new SqlParameter("@TOP_SECRET,", SqlDbType.VarChar)		{ Value = ENVData.TOP_SECRET},			
-                new SqlParameter("@H_TRANS_ID,", SqlDbType.VarChar)		{ Value = ENVData.H_TRANS_ID},	
-                new SqlParameter("@H_CTRL_NO,", SqlDbType.VarChar)		{ Value = ENVData.H_CTRL_NO},	
-                new SqlParameter("@TRANS_TYPE,", SqlDbType.Char)		{ Value = ENVData.TRANS_TYPE},
-                new SqlParameter("@CREATE_DT,", SqlDbType.Char)			{ Value = ENVData.CREATE_DT},		
-                new SqlParameter("@CREATE_TM,",SqlDbType.Char)			{ Value = ENVData.CREATE_TM},		
-                new SqlParameter("@TRANSMT_DT,", SqlDbType.Char)		{ Value = ENVData.TRANSMT_DT},		
-                new SqlParameter("@TRANSMT_TM,", SqlDbType.Char)		{ Value = ENVData.TRANSMT_TM},		
-                new SqlParameter("@INCL_ADMIN,", SqlDbType.Char)		{ Value = ENVData.INCL_ADMIN},	
-                new SqlParameter("@INCL_VEH,", SqlDbType.Char)			{ Value = ENVData.INCL_VEH},					
-                new SqlParameter("@INCL_EST,",SqlDbType.Char)			{ Value = ENVData.INCL_EST},			 
-                new SqlParameter("@INCL_PROFL,", SqlDbType.Char)		{ Value = ENVData.INCL_PROFL},		
-                new SqlParameter("@INCL_TOTAL,", SqlDbType.Char)		{ Value = ENVData.INCL_TOTAL},	
-                new SqlParameter("@INCL_VENDR,", SqlDbType.Char)		{ Value = ENVData.INCL_VENDR},	
-                new SqlParameter("@EMS_VER,", SqlDbType.Char)			{ Value = ENVData.EMS_VER},	
+                new SqlParameter("@EST_SYSTEM", SqlDbType.Char)		{ Value = ENVData.EST_SYSTEM},
+                new SqlParameter("@SW_VERSION",SqlDbType.VarChar)		{ Value = ENVData.SW_VERSION},
+                new SqlParameter("@DB_VERSION", SqlDbType.VarChar)		{ Value = ENVData.DB_VERSION},
+                new SqlParameter("@DB_DATE", SqlDbType.Char)			{ Value = ENVData.DB_DATE},
+                new SqlParameter("@UNQFILE_ID", SqlDbType.VarChar)		{ Value = ENVData.UNQFILE_ID},
+                new SqlParameter("@RO_ID", SqlDbType.VarChar)			{ Value = ENVData.RO_ID},		
+                new SqlParameter("@ESTFILE_ID", SqlDbType.VarChar)		{ Value = ENVData.ESTFILE_ID},
+                new SqlParameter("@SUPP_NO", SqlDbType.Char)			{ Value = ENVData.SUPP_NO},			
+                new SqlParameter("@EST_CTRY", SqlDbType.Char)			{ Value = ENVData.EST_CTRY},		
+                new SqlParameter("@TOP_SECRET", SqlDbType.VarChar)		{ Value = ENVData.TOP_SECRET},			
+                new SqlParameter("@H_TRANS_ID", SqlDbType.VarChar)		{ Value = ENVData.H_TRANS_ID},	
+                new SqlParameter("@H_CTRL_NO", SqlDbType.VarChar)		{ Value = ENVData.H_CTRL_NO},	
+                new SqlParameter("@TRANS_TYPE", SqlDbType.Char)		{ Value = ENVData.TRANS_TYPE},
+                new SqlParameter("@CREATE_DT", SqlDbType.Char)			{ Value = ENVData.CREATE_DT},		
+                new SqlParameter("@CREATE_TM",SqlDbType.Char)			{ Value = ENVData.CREATE_TM},		
+                new SqlParameter("@TRANSMT_DT", SqlDbType.Char)		{ Value = ENVData.TRANSMT_DT},		
+                new SqlParameter("@TRANSMT_TM", SqlDbType.Char)		{ Value = ENVData.TRANSMT_TM},		
+                new SqlParameter("@INCL_ADMIN", SqlDbType.Char)		{ Value = ENVData.INCL_ADMIN},	
+                new SqlParameter("@INCL_VEH", SqlDbType.Char)			{ Value = ENVData.INCL_VEH},					
+                new SqlParameter("@INCL_EST",SqlDbType.Char)			{ Value = ENVData.INCL_EST},			 
+                new SqlParameter("@INCL_PROFL", SqlDbType.Char)		{ Value = ENVData.INCL_PROFL},		
+                new SqlParameter("@INCL_TOTAL", SqlDbType.Char)		{ Value = ENVData.INCL_TOTAL},	
+                new SqlParameter("@INCL_VENDR", SqlDbType.Char)		{ Value = ENVData.INCL_VENDR},	
+                new SqlParameter("@EMS_VER", SqlDbType.Char)			{ Value = ENVData.EMS_VER},	
 				
-                new SqlParameter("@Active,", SqlDbType.Bit)				{ Value = 1},
-                new SqlParameter("@CreateUserID,", SqlDbType.BigInt)	{ Value = 0}
+                new SqlParameter("@Active", SqlDbType.Bit)				{ Value = 1},
+                new SqlParameter("@CreateUserID", SqlDbType.BigInt)	{ Value = 0}
 			};
 
 			bool convertedStatus = false;
@@ -143,12 +143,12 @@ namespace QUALARA.Common.Model.QUALARA
 			// white space allowed, so values like "1", "Y" or "T" fail the parse. A failed parse
 			// or a null STATUS stores NULL in the STATUS column rather than false.
 			if(Boolean.TryParse(ENVData.STATUS, out convertedStatus)){
-				parameters.Add( new SqlParameter("@STATUS,", SqlDbType.Bit) { Value = convertedStatus} );
+				parameters.Add( new SqlParameter("@STATUS", SqlDbType.Bit) { Value = convertedStatus} );
 			}
 			else{
 				// DBNull.Value is needed here because a SqlParameter whose Value is a plain null
 				// is not sent as a SQL NULL.
-				parameters.Add( new SqlParameter("@STATUS,", SqlDbType.Bit) { Value = DBNull.Value} );
+				parameters.Add( new SqlParameter("@STATUS", SqlDbType.Bit) { Value = DBNull.Value} );
 			}
 
 
