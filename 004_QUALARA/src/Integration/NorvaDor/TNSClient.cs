@@ -250,9 +250,9 @@ namespace QUALARA.Integration.NorvaDor
 
 
                 // The sequence number is padded to 10 digits, for example "42" becomes
-                // "0000000042". A null reply means the host could not be reached.
+                // "0000000042". An empty reply means the host could not be reached.
                 string xx = qs.GetPreAuth(ga, Request.Header.SequenceNumber.PadLeft(10, '0'), Request.Header.MerchantNumber, Request.Header.EmployeeNumber);
-                if (xx == null)
+                if (string.IsNullOrEmpty(xx))
                     qsr.Errors.Add("Unable to communicate with the TNS Host.");
 
                 if (!qsr.ContainsErrors)
@@ -435,7 +435,7 @@ namespace QUALARA.Integration.NorvaDor
                 // The fixed "01" takes the place of the caller's sequence number, and the
                 // transaction code marks this message as a quick-screen decline.
                 string xx = qs.PreAuthDecision(ga, "01", Request.Header.MerchantNumber, Request.Header.EmployeeNumber, QuickScreen.GEStaticValues.GETransCode.QSDecline);
-                if (xx == null)
+                if (string.IsNullOrEmpty(xx))
                     qsr.Errors.Add("Unable to communicate with the TNS Host.");
 
                 if (!qsr.ContainsErrors)
