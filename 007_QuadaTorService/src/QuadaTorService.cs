@@ -8,6 +8,7 @@ namespace QuadaTor.Service
     using System.ServiceProcess;
     using QuadaTor.Core.Controller;
     using QuadaTor.Core.Controller.Settings;
+    using QuadaTor.Core.Controller.Update;
     using QuadaTor.Core.Model;
 
     /// <summary>
@@ -25,6 +26,7 @@ namespace QuadaTor.Service
         private List<Lazy<ISyncServicePlugin, ISyncServicePluginMetadata>> startedPlugins = new List<Lazy<ISyncServicePlugin, ISyncServicePluginMetadata>>();
         private CompositionContainer container;
         private System.Timers.Timer statusTimer;
+        private System.Threading.Timer updateTimer;
 
         public QuadaTorService()
         {
@@ -68,6 +70,11 @@ namespace QuadaTor.Service
             statusTimer = new System.Timers.Timer(settings.ProcessIntervalInSeconds * 1000.0);
             statusTimer.Elapsed += (sender, e) => RequestPluginStatus();
             statusTimer.Start();
+            if (settings.UpdateCheckEnabled)
+            {
+                // Checks for an update now and every MaintenanceIntervalInHours, off the start thread.
+                updateTimer = new System.Threading.Timer(state => UpdateController.CheckForAvailableUpdate(logger, 3), null, TimeSpan.Zero, TimeSpan.FromHours(settings.MaintenanceIntervalInHours));
+            }
             logger.Info(string.Format("QuadaTor service started; {0} plug-in(s) running.", startedPlugins.Count));
         }
 
@@ -99,6 +106,10 @@ namespace QuadaTor.Service
             {
                 statusTimer.Stop();
                 statusTimer.Dispose();
+            }
+            if (updateTimer != null)
+            {
+                updateTimer.Dispose();
             }
             startedPlugins.ForEach(plugin => plugin.Value.OnStop());
             startedPlugins.Clear();

@@ -9,6 +9,8 @@ namespace QuadaTor.Core.Controller.Update
             logger.Info("Checking for available Update...");
             try
             {
+                if (upd == null)
+                    upd = new Updater("QuadaTor", logger, (new Settings.SettingsController().ReadConfiguration() ?? new Model.CoreSettings()).MaintenanceIntervalInHours);
                 upd.CheckForAvailableUpdate();
                 int RetryCount = 0;
                 while (!upd.UpdateCheckProcessComplete && RetryCount <= 75)
