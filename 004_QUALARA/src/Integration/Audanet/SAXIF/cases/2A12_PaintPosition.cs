@@ -1,3 +1,4 @@
+using CurencySimpleType = QUALARA.Integration.Audanet.SAXIF.common.Currency.CurrencySimpleType;
 namespace QUALARA.Integration.Audanet.SAXIF.cases {
     using System.Xml.Serialization;
 

@@ -1,3 +1,5 @@
+using BodyItemType = QUALARA.Integration.Audanet.SAXIF.icv.Correction.BodyItemType;
+using CurencyAmountType = QUALARA.Integration.Audanet.SAXIF.common.Currency.CurrencyAmountType;
 using System.Xml.Serialization;
 namespace QUALARA.Integration.Audanet.SAXIF.cases 
 {

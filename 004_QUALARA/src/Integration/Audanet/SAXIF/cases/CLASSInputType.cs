@@ -1,3 +1,6 @@
+using CurencyAmountPerUnitType = QUALARA.Integration.Audanet.SAXIF.common.Currency.CurrencyAmountPerUnitType;
+using CurencyAmountType = QUALARA.Integration.Audanet.SAXIF.common.Currency.CurrencyAmountType;
+using CurencyISOCodeType = QUALARA.Integration.Audanet.SAXIF.calculation.LaborResult.CurrencyISOCodeType;
 using System;
 namespace QUALARA.Integration.Audanet.SAXIF.cases
 {

@@ -1,3 +1,6 @@
+using BodyItemType = QUALARA.Integration.Audanet.SAXIF.icv.Correction.BodyItemType;
+using CurencyAmountType = QUALARA.Integration.Audanet.SAXIF.common.Currency.CurrencyAmountType;
+using CurencySimpleType = QUALARA.Integration.Audanet.SAXIF.common.Currency.CurrencySimpleType;
 namespace QUALARA.Integration.Audanet.SAXIF.cases {
     using System.Xml.Serialization;
 

@@ -1,3 +1,5 @@
+using BodyItemType = QUALARA.Integration.Audanet.SAXIF.icv.Correction.BodyItemType;
+using CurencyAmountType = QUALARA.Integration.Audanet.SAXIF.common.Currency.CurrencyAmountType;
 namespace QUALARA.Integration.Audanet.SAXIF.cases {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5420")]
     [System.SerializableAttribute()]

@@ -1,3 +1,4 @@
+using CurencySimpleType = QUALARA.Integration.Audanet.SAXIF.common.Currency.CurrencySimpleType;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;

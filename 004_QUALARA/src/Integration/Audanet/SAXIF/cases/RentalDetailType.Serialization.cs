@@ -1,3 +1,4 @@
+using BodyItemType = QUALARA.Integration.Audanet.SAXIF.icv.Correction.BodyItemType;
 using System.Xml.Serialization;
 using System.Xml;
 using System.IO;

@@ -1,3 +1,6 @@
+using CurencyAmountType = QUALARA.Integration.Audanet.SAXIF.common.Currency.CurrencyAmountType;
+using CurencyISOCodeType = QUALARA.Integration.Audanet.SAXIF.calculation.LaborResult.CurrencyISOCodeType;
+using CurencySimpleType = QUALARA.Integration.Audanet.SAXIF.common.Currency.CurrencySimpleType;
 namespace QUALARA.Integration.Audanet.SAXIF.cases {
     using System.Xml.Serialization;
     

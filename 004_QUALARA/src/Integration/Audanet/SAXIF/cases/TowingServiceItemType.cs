@@ -1,3 +1,5 @@
+using BodyItemType = QUALARA.Integration.Audanet.SAXIF.icv.Correction.BodyItemType;
+using CurencyAmountType = QUALARA.Integration.Audanet.SAXIF.common.Currency.CurrencyAmountType;
 namespace QUALARA.Integration.Audanet.SAXIF.cases {
     using System.Xml.Serialization;
 

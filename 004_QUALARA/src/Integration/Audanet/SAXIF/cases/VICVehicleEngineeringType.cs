@@ -1,3 +1,4 @@
+using CurencyAmountType = QUALARA.Integration.Audanet.SAXIF.common.Currency.CurrencyAmountType;
 namespace QUALARA.Integration.Audanet.SAXIF.cases {
     using System.Xml.Serialization;
     

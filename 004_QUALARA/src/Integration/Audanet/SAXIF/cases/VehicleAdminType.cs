@@ -1,3 +1,6 @@
+using BodyItemType = QUALARA.Integration.Audanet.SAXIF.icv.Correction.BodyItemType;
+using CurencyAmountType = QUALARA.Integration.Audanet.SAXIF.common.Currency.CurrencyAmountType;
+using DateAccurancyType = QUALARA.Integration.Audanet.SAXIF.cases.DateAccuracyType;
 using System.Xml.Serialization;
 
 namespace QUALARA.Integration.Audanet.SAXIF.cases {

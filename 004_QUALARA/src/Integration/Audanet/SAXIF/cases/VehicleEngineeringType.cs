@@ -1,3 +1,4 @@
+using BodyItemType = QUALARA.Integration.Audanet.SAXIF.icv.Correction.BodyItemType;
 namespace QUALARA.Integration.Audanet.SAXIF.cases {
     using System;
     using System.Xml.Serialization;

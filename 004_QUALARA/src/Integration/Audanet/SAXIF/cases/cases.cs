@@ -1,4 +1,6 @@
 #pragma warning disable 1591
+using BodyItemType = QUALARA.Integration.Audanet.SAXIF.icv.Correction.BodyItemType;
+using CurencyAmountType = QUALARA.Integration.Audanet.SAXIF.common.Currency.CurrencyAmountType;
 
 namespace QUALARA.Integration.Audanet.SAXIF.cases {
     using System.Xml.Serialization;

@@ -1,3 +1,4 @@
+using CurrencyISOCodeType = QUALARA.Integration.Audanet.SAXIF.calculation.LaborResult.CurrencyISOCodeType;
 namespace QUALARA.Integration.Audanet.SAXIF.common.Currency
 {
     
@@ -28,6 +29,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.common.Currency
         
         private decimal valueField;
         
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public CurrencyISOCodeType Cur {
             get {
                 return this.curField;
@@ -42,6 +44,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.common.Currency
         /// another. Callers keep them consistent, e.g. Value 100 at VATPercentage 19 gives
         /// VATAmount 19 and WithVAT 119.
         /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public decimal WithVAT {
             get {
                 return this.withVATField;
@@ -61,6 +64,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.common.Currency
             }
         }
         
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public decimal VATPercentage {
             get {
                 return this.vATPercentageField;
@@ -80,6 +84,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.common.Currency
             }
         }
         
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public decimal VATAmount {
             get {
                 return this.vATAmountField;
@@ -103,6 +108,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.common.Currency
         /// Separate from the decimal WithVAT, and each has its own flag. Either, both or neither
         /// may be sent.
         /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool WithVATBool {
             get {
                 return this.withVATBoolField;
@@ -153,6 +159,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.common.Currency
         
         private decimal valueField;
         
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public CurrencyISOCodeType Cur {
             get {
                 return this.curField;
@@ -162,6 +169,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.common.Currency
             }
         }
         
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Unit {
             get {
                 return this.unitField;
@@ -171,6 +179,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.common.Currency
             }
         }
         
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public decimal MinValue {
             get {
                 return this.minValueField;
@@ -190,6 +199,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.common.Currency
             }
         }
         
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public decimal MaxValue {
             get {
                 return this.maxValueField;
@@ -239,6 +249,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.common.Currency
         
         private decimal valueField;
         
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Cur {
             get {
                 return this.curField;
@@ -248,6 +259,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.common.Currency
             }
         }
         
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool Chg {
             get {
                 return this.chgField;
@@ -267,6 +279,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.common.Currency
             }
         }
         
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public string ChgTyp {
             get {
                 return this.chgTypField;
@@ -276,6 +289,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.common.Currency
             }
         }
         
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public string DspChar {
             get {
                 return this.dspCharField;

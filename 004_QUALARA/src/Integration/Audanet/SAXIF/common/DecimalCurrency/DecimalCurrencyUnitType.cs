@@ -1,3 +1,4 @@
+using CurrencyISOCodeType = QUALARA.Integration.Audanet.SAXIF.calculation.LaborResult.CurrencyISOCodeType;
 namespace QUALARA.Integration.Audanet.SAXIF.common.DecimalCurrency
 {
     
@@ -24,6 +25,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.common.DecimalCurrency
         
         private decimal valueField;
         
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public CurrencyISOCodeType Cur {
             get {
                 return this.curField;
@@ -43,6 +45,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.common.DecimalCurrency
             }
         }
         
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Unit {
             get {
                 return this.unitField;
@@ -52,6 +55,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.common.DecimalCurrency
             }
         }
         
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public decimal MinValue {
             get {
                 return this.minValueField;
@@ -71,6 +75,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.common.DecimalCurrency
             }
         }
         
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         public decimal MaxValue {
             get {
                 return this.maxValueField;

@@ -1,3 +1,4 @@
+using CurrencyISOCodeType = QUALARA.Integration.Audanet.SAXIF.calculation.LaborResult.CurrencyISOCodeType;
 namespace QUALARA.Integration.Audanet.SAXIF.icv.Correction
 {
     
@@ -37,6 +38,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.icv.Correction
         
         private string itemIdField;
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string ItemId
         {
             get {
@@ -48,6 +50,35 @@ namespace QUALARA.Integration.Audanet.SAXIF.icv.Correction
         }
 
         protected BodyItemType() {
+        }
+
+        public virtual string Serialize() {
+            System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(this.GetType());
+            using (System.IO.MemoryStream memoryStream = new System.IO.MemoryStream()) {
+                serializer.Serialize(memoryStream, this);
+                memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
+                using (System.IO.StreamReader streamReader = new System.IO.StreamReader(memoryStream)) {
+                    return streamReader.ReadToEnd();
+                }
+            }
+        }
+
+        public virtual bool SaveToFile(string fileName, out System.Exception exception) {
+            exception = null;
+            try {
+                this.SaveToFile(fileName);
+                return true;
+            }
+            catch (System.Exception ex) {
+                exception = ex;
+                return false;
+            }
+        }
+
+        public virtual void SaveToFile(string fileName) {
+            using (System.IO.StreamWriter streamWriter = new System.IO.FileInfo(fileName).CreateText()) {
+                streamWriter.WriteLine(this.Serialize());
+            }
         }
     }
 
@@ -94,6 +125,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.icv.Correction
             this.iCVCorrectionTextField = new System.Collections.Generic.List<TextLineType>();
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string ICVCorrectionID {
             get {
                 return this.iCVCorrectionIDField;
@@ -107,6 +139,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.icv.Correction
         /// An enum with no Specified companion, so it is always written. An unset value goes out as
         /// the enum's zero value.
         /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public ICVCorrectionKind ICVCorrectionKind {
             get {
                 return this.iCVCorrectionKindField;
@@ -116,6 +149,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.icv.Correction
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public ICVCorrectionCode ICVCorrectionDeprecitionCode {
             get {
                 return this.iCVCorrectionDeprecitionCodeField;
@@ -140,6 +174,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.icv.Correction
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public string ICVCorrectionOrder {
             get {
                 return this.iCVCorrectionOrderField;
@@ -164,6 +199,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.icv.Correction
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public PriceType ICVCorrectionNewPrice {
             get {
                 return this.iCVCorrectionNewPriceField;
@@ -177,6 +213,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.icv.Correction
         /// Written only when ICVCorrectionPercValueSpecified is true. Without the flag, even a
         /// deliberate 0 is not sent.
         /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public float ICVCorrectionPercValue {
             get {
                 return this.iCVCorrectionPercValueField;
@@ -196,6 +233,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.icv.Correction
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public PriceType ICVCorrectionCalculatedValue {
             get {
                 return this.iCVCorrectionCalculatedValueField;
@@ -205,6 +243,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.icv.Correction
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public string CorrectionCauses {
             get {
                 return this.correctionCausesField;
@@ -218,6 +257,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.icv.Correction
         /// Not nullable and has no Specified flag, so it is always written. If never set, it goes
         /// out as DateTime.MinValue.
         /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public System.DateTime InstallationDate {
             get {
                 return this.installationDateField;
@@ -231,6 +271,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.icv.Correction
         /// Pairs with ICVCorrectionNewPrice. Its percentage counterpart is written only when
         /// ICVCorrectionOriginalPercValueSpecified is true.
         /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public PriceType ICVCorrectionOriginalNewPrice {
             get {
                 return this.iCVCorrectionOriginalNewPriceField;
@@ -240,6 +281,7 @@ namespace QUALARA.Integration.Audanet.SAXIF.icv.Correction
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public float ICVCorrectionOriginalPercValue {
             get {
                 return this.iCVCorrectionOriginalPercValueField;
