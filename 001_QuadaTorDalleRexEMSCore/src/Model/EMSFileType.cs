@@ -26,6 +26,7 @@ namespace QuadaTor.DalleRex.EMS.Core.Model
         STL,
         TTL,
         VEH,
-        VEN
+        VEN,
+        EnvelopData
     }
 }
