@@ -433,11 +433,11 @@ namespace QuadaTor.Service.Plugin.DalleRex
             foreach (EMSDirectory d in settings.EMSDirectoryList)
             {
                 string path = d.Path;
-                // A trailing backslash is added so the comparison with existing watcher paths
+                // A trailing separator (a backslash on Windows) is added so the comparison with existing watcher paths
                 // below matches however the path was written in the settings.
-                if (!path.EndsWith(@"\"))
+                if (!path.EndsWith(Path.DirectorySeparatorChar.ToString()))
                 {
-                    path = path + @"\";
+                    path = path + Path.DirectorySeparatorChar;
                 }
 
                 // A folder that does not exist as written may be on a mapped drive letter that a
@@ -448,9 +448,9 @@ namespace QuadaTor.Service.Plugin.DalleRex
                     try
                     {
                         path = MappedDriveResolver.GetUNCPath(path);
-                        if (!path.EndsWith(@"\"))
+                        if (!path.EndsWith(Path.DirectorySeparatorChar.ToString()))
                         {
-                            path = path + @"\";
+                            path = path + Path.DirectorySeparatorChar;
                         }
                     }
                     catch (Exception e)
@@ -486,7 +486,7 @@ namespace QuadaTor.Service.Plugin.DalleRex
                         try
                         {
                             logger.Info(String.Format("Scanning {0} for new files", path));
-                            string[] existingFiles = Directory.GetFiles(path, "*.env", SearchOption.TopDirectoryOnly);
+                            string[] existingFiles = Directory.GetFiles(path, "*.ENV", SearchOption.TopDirectoryOnly);
                             logger.Info(String.Format("{0} ENV files found.", existingFiles.Length));
                             foreach (string f in existingFiles)
                             {

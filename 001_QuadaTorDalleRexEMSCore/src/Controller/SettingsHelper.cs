@@ -22,7 +22,7 @@ namespace QuadaTor.DalleRex.EMS.Core.Controller
         /// <summary>
         /// The base configuration directory path
         /// </summary>
-        public static string ConfigBaseFilePath = string.Format(@"{0}\{1}\{2}\", Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), @"WeldaRel", @"QuadaTor");
+        public static string ConfigBaseFilePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), @"WeldaRel", @"QuadaTor") + Path.DirectorySeparatorChar;
 
         public static bool CheckAndCreateConfigDirectory(string ConfigFilePath)
         {
