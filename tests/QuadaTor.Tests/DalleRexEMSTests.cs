@@ -97,6 +97,7 @@ namespace QuadaTor.Tests
         private readonly string id = Guid.NewGuid().ToString("N").Substring(0, 8);
         private readonly string root;
         private readonly string uploadsFileName;
+        private readonly string zipFolder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "/AudaExplore/QuadaTor/Temp";
         private AppDomain domain;
         private ServiceInDomain service;
 
@@ -113,7 +114,6 @@ namespace QuadaTor.Tests
             StopService();
             Directory.Delete(root, true);
             File.Delete(new UploadsController(uploadsFileName).FileQueueFilePath);
-            string zipFolder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "/AudaExplore/QuadaTor/Temp";
             foreach (string zip in Directory.Exists(zipFolder) ? Directory.GetFiles(zipFolder, "*_" + id + "*.zip") : new string[0])
             {
                 File.Delete(zip);
@@ -194,6 +194,10 @@ namespace QuadaTor.Tests
         [Fact]
         public void EnvelopeCopiedIntoWatchedFolder_ReachesWebServiceAsZipWithoutLck_AndIsRecordedUploaded()
         {
+            if (Directory.Exists(zipFolder))
+            {
+                Directory.Delete(zipFolder, true);
+            }
             string folder = Folder("watched");
             WriteSettings(AWEMSStandIn.AppPassword, Watched(folder));
             StartService();

@@ -51,13 +51,13 @@ namespace QuadaTor.DalleRex.EMS.Core.Controller
                         dSecurity.AddAccessRule(new FileSystemAccessRule("Users", ReadAndExecute, AccessControlType.Allow));
                         dSecurity.AddAccessRule(new FileSystemAccessRule(@"BUILTIN\Users", ReadAndExecute, AccessControlType.Allow));
                         info.SetAccessControl(dSecurity);
-
-                        return true;
                     }
                     catch (Exception ex)
                     {
                         logger.Info(string.Format("Unable to set permissions on directory {0}. {1}", FilePath, ex.Message == null ? "" : ex.Message));
                     }
+
+                    return true;
                 }
                 catch (Exception ex)
                 {
