@@ -41,7 +41,7 @@ namespace QuadaTor.DalleRex.EMS.Core.Controller
                         {
                             DirectoryInfo info = new DirectoryInfo(ConfigFilePath);
                             DirectorySecurity dSecurity = info.GetAccessControl();
-                            FileSystemRights ReadAndExecute = FileSystemRights.FullControl;
+                            FileSystemRights ReadAndExecute = FileSystemRights.ReadAndExecute;
                             dSecurity.AddAccessRule(new FileSystemAccessRule("Authenticated Users", ReadAndExecute, AccessControlType.Allow));
                             dSecurity.AddAccessRule(new FileSystemAccessRule("Users", ReadAndExecute, AccessControlType.Allow));
                             dSecurity.AddAccessRule(new FileSystemAccessRule(@"BUILTIN\Users", ReadAndExecute, AccessControlType.Allow));
@@ -57,6 +57,10 @@ namespace QuadaTor.DalleRex.EMS.Core.Controller
                     {
                         logger.Info(string.Format("Unable to create directory {0}. {1}", ConfigFilePath, ex.Message == null ? "" : ex.Message));
                     }
+                }
+                else
+                {
+                    return true;
                 }
             }
             catch (Exception ex)
