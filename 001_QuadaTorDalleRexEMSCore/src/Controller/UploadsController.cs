@@ -121,7 +121,7 @@ namespace QuadaTor.DalleRex.EMS.Core.Controller
                         {
                             DirectoryInfo info = new DirectoryInfo(this.CurrentWorkingDirectory);
                             DirectorySecurity dSecurity = info.GetAccessControl();
-                            FileSystemRights ReadAndExecute = FileSystemRights.FullControl;
+                            FileSystemRights ReadAndExecute = FileSystemRights.ReadAndExecute;
                             dSecurity.AddAccessRule(new FileSystemAccessRule("Authenticated Users", ReadAndExecute, AccessControlType.Allow));
                             dSecurity.AddAccessRule(new FileSystemAccessRule("Users", ReadAndExecute, AccessControlType.Allow));
                             dSecurity.AddAccessRule(new FileSystemAccessRule(@"BUILTIN\Users", ReadAndExecute, AccessControlType.Allow));
