@@ -46,7 +46,7 @@ namespace QuadaTor.DalleRex.EMS.Core.Controller
                     {
                         DirectoryInfo info = new DirectoryInfo(FilePath);
                         DirectorySecurity dSecurity = info.GetAccessControl();
-                        FileSystemRights ReadAndExecute = FileSystemRights.FullControl;
+                        FileSystemRights ReadAndExecute = FileSystemRights.ReadAndExecute;
                         dSecurity.AddAccessRule(new FileSystemAccessRule("Authenticated Users", ReadAndExecute, AccessControlType.Allow));
                         dSecurity.AddAccessRule(new FileSystemAccessRule("Users", ReadAndExecute, AccessControlType.Allow));
                         dSecurity.AddAccessRule(new FileSystemAccessRule(@"BUILTIN\Users", ReadAndExecute, AccessControlType.Allow));
