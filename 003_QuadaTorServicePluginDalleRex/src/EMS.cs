@@ -247,7 +247,7 @@ namespace QuadaTor.Service.Plugin.DalleRex
                 logger.Info("Writing to File Queue.");
                 // The queue is saved last, after uploads and the retry pass have stopped changing
                 // it, so the file reflects their final state.
-                if (!uploadsController.WriteUploads(uploads))
+                if (uploadsController != null && !uploadsController.WriteUploads(uploads))
                 {
                     logger.Warning("Unable to write changes to Uploads Queue.");
                 }
@@ -301,6 +301,10 @@ namespace QuadaTor.Service.Plugin.DalleRex
                 lock (ConfigChangeLock)
                 {
                     LoadSettingsFile();
+                }
+                if (settings == null)
+                {
+                    return;
                 }
 
                 lock (uploadsLock)
@@ -402,6 +406,7 @@ namespace QuadaTor.Service.Plugin.DalleRex
                 {
                     pluginStatus = PluginStatusResponse.FailureToInitialize;
                 }
+                return;
             }
             logger.Info(String.Format("Settings file read. {0} directories defined.", settings.EMSDirectoryList.Count));
         }
@@ -719,21 +724,30 @@ namespace QuadaTor.Service.Plugin.DalleRex
                         AbortAdditionalTransfersLock
                         );
 
-                    processEnvelope.SendEMSEnvAndAssociatedFiles(
-                            e.FullPath,
-                            threadId, 
-                            settings.EMSWaitBeforeProcessingMS,
-                            uploads);
-                    logger.Info(String.Format("[{0}] Finished transferring {1}",
-                        threadId,
-                        e.FullPath));
-
-                    lock (FullNameEnvelopeThreadsLock)
+                    try
                     {
-                        // The path is removed only after the transfer returns, so events that
-                        // arrive during the upload are dropped, while a later rewrite of the same
-                        // file is picked up again.
-                        FullNameEnvelopeThreads.Remove(e.FullPath);
+                        processEnvelope.SendEMSEnvAndAssociatedFiles(
+                                e.FullPath,
+                                threadId, 
+                                settings.EMSWaitBeforeProcessingMS,
+                                uploads);
+                        logger.Info(String.Format("[{0}] Finished transferring {1}",
+                            threadId,
+                            e.FullPath));
+                    }
+                    catch (Exception ex)
+                    {
+                        logger.Log(ex, System.Diagnostics.TraceEventType.Error);
+                    }
+                    finally
+                    {
+                        lock (FullNameEnvelopeThreadsLock)
+                        {
+                            // The path is removed only after the transfer returns, so events that
+                            // arrive during the upload are dropped, while a later rewrite of the same
+                            // file is picked up again.
+                            FullNameEnvelopeThreads.Remove(e.FullPath);
+                        }
                     }
 
                     logger.Trace(String.Format("[{0}] Cleaning up.", threadId));
@@ -857,6 +871,10 @@ namespace QuadaTor.Service.Plugin.DalleRex
 
                     // Read configuration File
                     LoadSettingsFile();
+                    if (settings == null)
+                    {
+                        return;
+                    }
 
                     //update the AWService
 
@@ -894,7 +912,7 @@ namespace QuadaTor.Service.Plugin.DalleRex
                     }
                 }
 
-                // The abort flags are cleared whether or not the reload succeeded, so uploads
+                // The abort flags are cleared whether or not the waits timed out, so uploads
                 // resume in both cases.
                 lock (AbortAdditionalTransfersLock)
                 {
