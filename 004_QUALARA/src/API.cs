@@ -933,6 +933,7 @@ namespace QUALARA
             this.invoiceTotalsInfoField = new TotalsInfoType();
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
         public string InvoiceNum
         {
             get
@@ -945,6 +946,7 @@ namespace QUALARA
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
         public System.DateTime InvoiceDateTime
         {
             get
@@ -974,6 +976,7 @@ namespace QUALARA
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
         public TotalsInfoType InvoiceTotalsInfo
         {
             get
@@ -1991,6 +1994,7 @@ namespace QUALARA
             this.applicationStatusField = new ApplicationStatusType();
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
         public ApplicationStatusType ApplicationStatus
         {
             get
