@@ -1856,7 +1856,7 @@ namespace QUALARA {
         /// Written as a FileAttachment wrapper holding one DocAttachment child per entry. With
         /// IsNullable false, a null entry is not written as an xsi:nil element.
         /// </summary>
-        [XmlArray(Order = 13)]
+        [XmlArray]
         [XmlArrayItem("DocAttachment", IsNullable = false)]
         public System.Collections.Generic.List<DocAttachmentType> FileAttachment
         {
