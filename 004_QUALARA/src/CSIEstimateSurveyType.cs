@@ -68,6 +68,8 @@ namespace QUALARA
 
 
 
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+
         public string SurveyID
         {
 
@@ -90,7 +92,7 @@ namespace QUALARA
 
 
         /// <summary>
-        /// Order = 1 on this member alone. XmlSerializer requires Order on all members once any
+        /// Order = 1 on this member; every element member carries an Order. XmlSerializer requires Order on all members once any
         /// member uses it, so adding members without Order causes a serializer construction error.
         /// Items are wrapped under CSIOrganizationLevels as CSIOrganizationLevel elements. Items
         /// typed as object need known types at serialization time.
@@ -120,6 +122,8 @@ namespace QUALARA
 
 
 
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+
         public VehicleInfoType VehicleInfo
         {
 
@@ -140,6 +144,8 @@ namespace QUALARA
         }
 
 
+
+        [System.Xml.Serialization.XmlArrayAttribute(Order = 3)]
 
         public List<DamageLineInfoType> DamageLineInfo
         {
@@ -166,6 +172,8 @@ namespace QUALARA
         /// Written only when NonNewOEMPartIndSpecified is true. Otherwise false and unset look the
         /// same on the wire.
         /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
+
         public bool NonNewOEMPartInd
         {
 
@@ -214,6 +222,8 @@ namespace QUALARA
 
 
 
+        [System.Xml.Serialization.XmlArrayAttribute(Order = 5)]
+
         public List<RepairTotalsInfoType> RepairTotalsInfo
         {
 
@@ -238,6 +248,8 @@ namespace QUALARA
         /// <summary>
         /// A single string even though the name is plural. No splitting or joining happens here.
         /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 6)]
+
         public string EstimatorIDs
         {
 
@@ -259,6 +271,8 @@ namespace QUALARA
 
 
 
+        [System.Xml.Serialization.XmlElementAttribute(Order = 7)]
+
         public GlassInfoType GlassInfo
         {
 
@@ -279,6 +293,8 @@ namespace QUALARA
         }
 
 
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 8)]
 
         public PaymentInfoType PaymentInfo
         {
