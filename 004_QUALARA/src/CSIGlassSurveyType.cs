@@ -100,10 +100,10 @@ namespace QUALARA
 
 
         /// <summary>
-        /// Same ordering rule as the other surveys: this is the only member with an explicit Order,
-        /// so the serializer demands Order on every member if any more are added.
+        /// No member here carries an explicit Order; if one is given an Order,
+        /// the serializer demands Order on every member.
         /// </summary>
-        [System.Xml.Serialization.XmlArrayAttribute(Order = 1)]
+        [System.Xml.Serialization.XmlArrayAttribute()]
 
         [System.Xml.Serialization.XmlArrayItemAttribute("CSIOrganizationLevel", IsNullable = false)]
 
