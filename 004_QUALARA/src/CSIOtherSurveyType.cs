@@ -52,6 +52,7 @@ namespace QUALARA
 
 
 
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
         public string SurveyID
         {
 
@@ -74,7 +75,7 @@ namespace QUALARA
 
 
         /// <summary>
-        /// Only explicitly ordered member. Adding members requires giving all of them Order values.
+        /// All members are explicitly ordered. Adding members requires giving them Order values.
         /// </summary>
         [System.Xml.Serialization.XmlArrayAttribute(Order = 1)]
 
@@ -101,6 +102,7 @@ namespace QUALARA
 
 
 
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
         public VehicleInfoType VehicleInfo
         {
 
@@ -122,6 +124,7 @@ namespace QUALARA
 
 
 
+        [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
         public PaymentInfoType PaymentInfo
         {
 
