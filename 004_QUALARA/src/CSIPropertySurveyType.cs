@@ -94,9 +94,9 @@ namespace QUALARA
 
 
         /// <summary>
-        /// The Order attribute here forces all members to carry Order if any are added.
+        /// If Order is added to any member, all members must carry Order.
         /// </summary>
-        [System.Xml.Serialization.XmlArrayAttribute(Order = 1)]
+        [System.Xml.Serialization.XmlArrayAttribute()]
 
         [System.Xml.Serialization.XmlArrayItemAttribute("CSIOrganizationLevel", IsNullable = false)]
 
