@@ -44,6 +44,7 @@ namespace QUALARA
 
 
 
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
         public string SurveyID
         {
 
@@ -59,7 +60,7 @@ namespace QUALARA
         }
 
         /// <summary>
-        /// Sole ordered member. Adding more members requires Order values on all of them.
+        /// Ordered member. Adding more members requires Order values on all of them.
         /// </summary>
         [System.Xml.Serialization.XmlArrayAttribute(Order = 1)]
         [System.Xml.Serialization.XmlArrayItemAttribute("CSIOrganizationLevel", IsNullable = false)]
@@ -82,6 +83,7 @@ namespace QUALARA
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
         public VehicleInfoType VehicleInfo
         {
 
