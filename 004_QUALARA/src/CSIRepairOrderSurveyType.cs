@@ -80,6 +80,8 @@ namespace QUALARA
 
 
 
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+
         public string SurveyID
         {
 
@@ -129,6 +131,8 @@ namespace QUALARA
 
 
 
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+
         public VehicleInfoType VehicleInfo
         {
 
@@ -149,6 +153,8 @@ namespace QUALARA
         }
 
 
+
+        [System.Xml.Serialization.XmlArrayAttribute(Order = 3)]
 
         public List<DamageLineInfoType> DamageLineInfo
         {
@@ -174,6 +180,8 @@ namespace QUALARA
         /// <summary>
         /// Emitted only when NonNewOEMPartIndSpecified is true. The setter does not set that flag.
         /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
+
         public bool NonNewOEMPartInd
         {
 
@@ -218,6 +226,8 @@ namespace QUALARA
 
 
 
+        [System.Xml.Serialization.XmlArrayAttribute(Order = 5)]
+
         public List<RepairTotalsInfoType> RepairTotalsInfo
         {
 
@@ -242,6 +252,8 @@ namespace QUALARA
         /// <summary>
         /// One string. Multiple IDs, if present, are not parsed here.
         /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Order = 6)]
+
         public string EstimatorIDs
         {
 
@@ -262,6 +274,8 @@ namespace QUALARA
         }
 
 
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 7)]
 
         public GlassInfoType GlassInfo
         {
@@ -284,6 +298,8 @@ namespace QUALARA
 
 
 
+        [System.Xml.Serialization.XmlElementAttribute(Order = 8)]
+
         public RepairOrderInfoType RepairOrderInfo
         {
 
@@ -304,6 +320,8 @@ namespace QUALARA
         }
 
 
+
+        [System.Xml.Serialization.XmlArrayAttribute(Order = 9)]
 
         public List<TechnicianType> Technician
         {
@@ -326,6 +344,8 @@ namespace QUALARA
 
 
 
+        [System.Xml.Serialization.XmlArrayAttribute(Order = 10)]
+
         public List<TeamType> Team
         {
 
@@ -346,6 +366,8 @@ namespace QUALARA
         }
 
 
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 11)]
 
         public PaymentInfoType PaymentInfo
         {
