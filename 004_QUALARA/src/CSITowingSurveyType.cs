@@ -51,6 +51,7 @@ namespace QUALARA
 
 
 
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
         public string SurveyID
         {
 
@@ -73,7 +74,7 @@ namespace QUALARA
 
 
         /// <summary>
-        /// Sole ordered member. Adding members requires Order on all of them.
+        /// Ordered member. Adding members requires Order on all of them.
         /// </summary>
         [System.Xml.Serialization.XmlArrayAttribute(Order = 1)]
 
@@ -100,6 +101,7 @@ namespace QUALARA
 
 
 
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
         public VehicleInfoType VehicleInfo
         {
 
@@ -121,6 +123,7 @@ namespace QUALARA
 
 
 
+        [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
         public PaymentInfoType PaymentInfo
         {
 
