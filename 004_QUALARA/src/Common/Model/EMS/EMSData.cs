@@ -211,10 +211,10 @@ namespace QUALARA.Common.Model.EMS
         public int InsertNewShopCompany(string CompanyName)
         {
             StringBuilder CoInitialBuilder = new StringBuilder();
-            // Each space-separated word contributes its first character; an empty word (from a
-            // leading, trailing or doubled space) throws IndexOutOfRangeException, and a null name
+            // Each space-separated word contributes its first character; empty words (from a
+            // leading, trailing or doubled space) are skipped, and a null name
             // throws before any query runs.
-            CompanyName.Split(' ').ToList().ForEach(i => CoInitialBuilder.Append(i[0]));
+            CompanyName.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).ToList().ForEach(i => CoInitialBuilder.Append(i[0]));
             // Only the first three initials are kept, e.g. "North Street Corner Shop" gives "NSC",
             // so with the three-digit suffix the code fits the six-character parameter below.
             string CompanyCode = CoInitialBuilder.Length > 3 ? CoInitialBuilder.ToString().Substring(0, 3) : CoInitialBuilder.ToString();
@@ -246,11 +246,11 @@ namespace QUALARA.Common.Model.EMS
                 RandomSuffix += 1;
             }
 
-            StringBuilder sb = new StringBuilder("\r\n                declare @CompanyTypeID int = (select TypeID from TypeValue where TypeDescriptionID = (select TypeDescriptionID from TypeDescription where name = 'CompanyTypeID' and Active = 1) and Value = 'Shop')\r\n                go\r\n                declare @CreateUserID int = (select userID from [user] where accountTypeID = (select TypeID from TypeValue where TypeDescriptionID = (select TypeDescriptionID from TypeDescription where name = 'UserAccountTypeID' and Active = 1) and Active = 1 and Value = 'System') and active = 1 and username = 'SYSTEM')\r\n                go\r\n                insert into Company (CompanyCode, CompanyTypeID, Name, Active, CreateUserID) values (@CompanyCode, @CompanyTypeID, @Name, 1, @CreateUserID)\r\n                go");
+            StringBuilder sb = new StringBuilder("\r\n                declare @ShopCompanyTypeID int = (select TypeID from TypeValue where TypeDescriptionID = (select TypeDescriptionID from TypeDescription where name = 'CompanyTypeID' and Active = 1) and Value = 'Shop')\r\n                declare @SystemUserID int = (select userID from [user] where accountTypeID = (select TypeID from TypeValue where TypeDescriptionID = (select TypeDescriptionID from TypeDescription where name = 'UserAccountTypeID' and Active = 1) and Active = 1 and Value = 'System') and active = 1 and username = 'SYSTEM')\r\n                insert into Company (CompanyCode, CompanyTypeID, Name, Active, CreateUserID) values (@CompanyCode, @ShopCompanyTypeID, @Name, 1, @SystemUserID)\r\n                ");
             List<SqlParameter> parameters = new List<SqlParameter>() { 
                 new SqlParameter("@CompanyCode", SqlDbType.VarChar){ Value = CompanyCode },
                 new SqlParameter("@CompanyTypeID", SqlDbType.BigInt){ Value = 1 },
-                new SqlParameter("@Name", SqlDbType.BigInt){ Value = CompanyName },
+                new SqlParameter("@Name", SqlDbType.VarChar){ Value = CompanyName },
                 new SqlParameter("@CreateUserID", SqlDbType.BigInt){ Value = 1 },
             };
 
@@ -260,7 +260,7 @@ namespace QUALARA.Common.Model.EMS
 
         public bool InsertNewCompanyAlternate(int CompanyID, string AlternateCode, string AlternateValue)
         {
-            StringBuilder sb = new StringBuilder("\r\n                declare @CreateUserID int = (select userID from [user] where accountTypeID = (select TypeID from TypeValue where TypeDescriptionID = (select TypeDescriptionID from TypeDescription where name = 'UserAccountTypeID' and Active = 1) and Active = 1 and Value = 'System') and active = 1 and username = 'SYSTEM')\r\n                go\r\n                insert into CompanyAlternate (CompanyID, AlternateCode, AlternateValue, Active, CreateUserID) values (@CompanyID, @AlternateCode, @AlternateValue, 1, @CreateUserID)\r\n                go");
+            StringBuilder sb = new StringBuilder("\r\n                declare @CreateUserID int = (select userID from [user] where accountTypeID = (select TypeID from TypeValue where TypeDescriptionID = (select TypeDescriptionID from TypeDescription where name = 'UserAccountTypeID' and Active = 1) and Active = 1 and Value = 'System') and active = 1 and username = 'SYSTEM')\r\n                insert into CompanyAlternate (CompanyID, AlternateCode, AlternateValue, Active, CreateUserID) values (@CompanyID, @AlternateCode, @AlternateValue, 1, @CreateUserID)\r\n                ");
             List<SqlParameter> parameters = new List<SqlParameter>() { 
                 new SqlParameter("@CompanyID", SqlDbType.BigInt){ Value = CompanyID },
                 new SqlParameter("@AlternateCode", SqlDbType.VarChar){ Value = AlternateCode },
