@@ -91,6 +91,8 @@ namespace QUALARA.Common.Model.EMS
                     Logger.Log(Err);
                     result.ErrList.Add(Err);
                 }
+
+                zf.Close();
             }
 
             result.Success = result.ErrList.Count == 0;
