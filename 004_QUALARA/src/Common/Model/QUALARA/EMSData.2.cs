@@ -273,9 +273,8 @@ namespace QUALARA.Common.Model.QUALARA
             // each value. A property that is null, rather than DBNull.Value, makes SqlClient treat
             // that parameter as not supplied, and the insert then fails. Any field that may be
             // absent in the incoming file therefore has to reach here as DBNull.Value or as a real
-            // value. The owner fax, fax extension and email parameters are bound to empty strings
-            // instead of AD1Data properties, so those three columns hold empty text for every row
-            // this method writes. Active is always 1, so each new row starts active. CreateUserID
+            // value. The owner fax, fax extension and email parameters are bound to their AD1Data
+            // properties like the other fields. Active is always 1, so each new row starts active. CreateUserID
             // is always 0, so rows inserted here carry that value rather than a real user key.
             List<SqlParameter> parms = new List<SqlParameter>()
             {
@@ -394,9 +393,9 @@ namespace QUALARA.Common.Model.QUALARA
                 new SqlParameter("@OWNR_PH1X", SqlDbType.VarChar) {Value = AD1Data.OWNR_PH1X},
                 new SqlParameter("@OWNR_PH2", SqlDbType.Char) {Value = AD1Data.OWNR_PH2},
                 new SqlParameter("@OWNR_PH2X", SqlDbType.VarChar) {Value = AD1Data.OWNR_PH2X},
-                new SqlParameter("@OWNR_FAX", SqlDbType.Char) {Value = ""},
-                new SqlParameter("@OWNR_FAXX", SqlDbType.VarChar) {Value = ""},
-                new SqlParameter("@OWNR_EA", SqlDbType.VarChar) {Value = ""},
+                new SqlParameter("@OWNR_FAX", SqlDbType.Char) {Value = AD1Data.OWNR_FAX},
+                new SqlParameter("@OWNR_FAXX", SqlDbType.VarChar) {Value = AD1Data.OWNR_FAXX},
+                new SqlParameter("@OWNR_EA", SqlDbType.VarChar) {Value = AD1Data.OWNR_EA},
                 new SqlParameter("@Active", SqlDbType.Bit) {Value = 1},
                 new SqlParameter("@CreateUserID", SqlDbType.BigInt) {Value = 0},
             };
