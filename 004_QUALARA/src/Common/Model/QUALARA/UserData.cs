@@ -50,7 +50,7 @@ namespace QUALARA.Common.Model.QUALARA {
 	                and u.Active = 1
 	                and u2.UserID is not null
 	                and u2.username = @Username
-                    and convert(varbinary, u2.password) = convert(varbinary, @Password)
+                    and convert(varbinary(max), u2.password) = convert(varbinary(max), @Password)
             ");
 
             List<SqlParameter> oParameters = new List<SqlParameter>() {
