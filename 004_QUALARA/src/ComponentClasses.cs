@@ -1102,11 +1102,11 @@ namespace QUALARA
 
         /// <summary>
         /// Serialized as a wrapper element holding one "DocAttachment" per item. IsNullable = false
-        /// means a null item is left out, not written with xsi:nil. Order = 5 is the only explicit
-        /// Order in this class. XmlSerializer throws when some members set Order and others don't,
-        /// so adding Order elsewhere means giving every member one.
+        /// means a null item is left out, not written with xsi:nil. No member of this class sets
+        /// Order, so elements follow declaration order. XmlSerializer throws when some members set
+        /// Order and others don't, so adding Order anywhere means giving every member one.
         /// </summary>
-        [System.Xml.Serialization.XmlArrayAttribute(Order = 5)]
+        [System.Xml.Serialization.XmlArrayAttribute()]
         [System.Xml.Serialization.XmlArrayItemAttribute("DocAttachment", IsNullable = false)]
         public List<DocAttachmentType> FileAttachment
         {
