@@ -124,7 +124,7 @@ namespace QUALARA
         /// The entries are nested in a CoverageInfo wrapper, with one Coverage element each.
         /// IsNullable=false means a null entry is left out rather than written with xsi:nil.
         /// </summary>
-        [XmlArrayAttribute(Order = 6)]
+        [XmlArrayAttribute()]
         [XmlArrayItemAttribute("Coverage", IsNullable = false)]
         public List<CoverageInfoTypeCoverage> CoverageInfo
         {
