@@ -286,7 +286,7 @@ namespace QUALARA.Integration.BrineNo.MKey.Objects.Common
 
         /// <summary>
         /// The message is laid out as the 54-byte prefix, then the ASCII header, then the body
-        /// fields. Any exception returns a zero-length array.
+        /// fields. Any exception is logged and passed on to the caller.
         /// </summary>
         private byte[] FinalRequest(GERequestSubField _Request, int TransmissionNumber, int TerminalID, string MerchantID, string EmployeeCode, string WO_id, GEStaticValues.GETransCode _Action)
         {
@@ -350,8 +350,12 @@ namespace QUALARA.Integration.BrineNo.MKey.Objects.Common
 
                     if (i == headerLength.Length - 1)
                     {
-                        // The byte cast keeps only the low 8 bits. A header and body totalling 300
-                        // bytes is written as 44.
+                        // This single byte holds the length, so a header and body above 255 bytes
+                        // cannot be expressed and is rejected.
+                        if (fields.Length + header.Length > byte.MaxValue)
+                        {
+                            throw new System.Exception("Message is too long for the length byte.");
+                        }
                         headerLength.SetValue((byte)(fields.Length + header.Length), i);
                     }
                 }
@@ -368,7 +372,7 @@ namespace QUALARA.Integration.BrineNo.MKey.Objects.Common
             catch (Exception e)
             {
                 Console.WriteLine(string.Format("QuickScreen.cs {0} Error {1}", System.Reflection.MethodBase.GetCurrentMethod().Name.ToString(), e.Message));
-                return new byte[0];
+                throw;
             }
         }
 
