@@ -49,7 +49,7 @@ namespace QUALARA {
         /// used to write Items[i]. Both must keep the same length and order. Adding a value to one
         /// list without a matching entry in the other makes serialization fail.
         /// </summary>
-        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemsElementName")]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemsElementNameArray")]
         public System.Collections.Generic.List<string> Items {
             get {
                 return this.itemsField;
@@ -70,6 +70,19 @@ namespace QUALARA {
             }
             set {
                 this.itemsElementNameField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Array view of ItemsElementName, as the serializer requires an array for this choice.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public ItemsChoiceType6[] ItemsElementNameArray {
+            get {
+                return this.itemsElementNameField == null ? null : this.itemsElementNameField.ToArray();
+            }
+            set {
+                this.itemsElementNameField = value == null ? null : new System.Collections.Generic.List<ItemsChoiceType6>(value);
             }
         }
         
