@@ -105,6 +105,7 @@ namespace QUALARA {
             this.documentInfoField = new DocumentInfoType();
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public DocumentInfoType DocumentInfo {
             get {
                 return this.documentInfoField;
@@ -114,6 +115,7 @@ namespace QUALARA {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public ApplicationInfoType ApplicationInfo {
             get {
                 return this.applicationInfoField;
@@ -123,6 +125,7 @@ namespace QUALARA {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public EventInfoType EventInfo {
             get {
                 return this.eventInfoField;
@@ -132,6 +135,7 @@ namespace QUALARA {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public RepairOrderHeaderType RepairOrderHeader {
             get {
                 return this.repairOrderHeaderField;
@@ -141,6 +145,7 @@ namespace QUALARA {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
         public ProfileInfoType ProfileInfo {
             get {
                 return this.profileInfoField;
@@ -154,6 +159,7 @@ namespace QUALARA {
         /// Without array attributes, each damage line is written under this property's name with no
         /// wrapper.
         /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("DamageLineInfo", Order=5)]
         public System.Collections.Generic.List<DamageLineInfoType> DamageLineInfo {
             get {
                 return this.damageLineInfoField;
@@ -163,6 +169,7 @@ namespace QUALARA {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public string StorageDuration {
             get {
                 return this.storageDurationField;
@@ -175,6 +182,7 @@ namespace QUALARA {
         /// <summary>
         /// As with DamageLineInfo, each entry becomes its own repeated element.
         /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("RepairTotalsInfo", Order=7)]
         public System.Collections.Generic.List<RepairTotalsInfoType> RepairTotalsInfo {
             get {
                 return this.repairTotalsInfoField;
@@ -184,6 +192,7 @@ namespace QUALARA {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public PaymentInfoType PaymentInfo {
             get {
                 return this.paymentInfoField;
@@ -193,6 +202,7 @@ namespace QUALARA {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public string Disclaimers {
             get {
                 return this.disclaimersField;
@@ -202,6 +212,7 @@ namespace QUALARA {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public RepairLaborType RepairLabor {
             get {
                 return this.repairLaborField;
@@ -227,6 +238,7 @@ namespace QUALARA {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public ProductionStatusType ProductionStatus {
             get {
                 return this.productionStatusField;
