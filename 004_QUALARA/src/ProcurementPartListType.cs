@@ -386,7 +386,7 @@ namespace QUALARA
         /// Written as a wrapper element holding AlternativePart children. A non-null but empty list
         /// still writes the empty wrapper. Null leaves it out.
         /// </summary>
-        [System.Xml.Serialization.XmlArrayAttribute(Order=6)]
+        [System.Xml.Serialization.XmlArrayAttribute()]
         [System.Xml.Serialization.XmlArrayItemAttribute("AlternativePart", IsNullable=false)]
         public List<PartItemRequestInfoType> AlternativePartList {
             get {
@@ -1648,7 +1648,7 @@ namespace QUALARA
         /// Written as a wrapper holding QuotedPart children. An empty list writes an empty wrapper.
         /// Null omits it.
         /// </summary>
-        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute()]
         [System.Xml.Serialization.XmlArrayItemAttribute("QuotedPart", IsNullable=false)]
         public List<QuotedPartType> QuotedPartList {
             get {
@@ -1689,7 +1689,7 @@ namespace QUALARA
         /// Written as a wrapper holding Complication children. Same empty-versus-null rule as
         /// QuotedPartList.
         /// </summary>
-        [System.Xml.Serialization.XmlArrayAttribute(Order=3)]
+        [System.Xml.Serialization.XmlArrayAttribute()]
         [System.Xml.Serialization.XmlArrayItemAttribute("Complication", IsNullable=false)]
         public List<ComplicationType> ComplicationList {
             get {
