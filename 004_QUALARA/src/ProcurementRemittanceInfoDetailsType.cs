@@ -168,7 +168,7 @@ namespace QUALARA {
         /// Written as a FileAttachment wrapper with one DocAttachment child per entry. Null entries
         /// are skipped rather than written as nil elements.
         /// </summary>
-        [System.Xml.Serialization.XmlArray(Order=8)]
+        [System.Xml.Serialization.XmlArray()]
         [System.Xml.Serialization.XmlArrayItem("DocAttachment", typeof(DocAttachmentType), IsNullable=false)]
         public System.Collections.Generic.List<DocAttachmentType> FileAttachment {
             get {
