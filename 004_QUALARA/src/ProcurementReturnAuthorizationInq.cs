@@ -95,6 +95,7 @@ namespace QUALARA
         }
 
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public ApplicationStatusType ApplicationStatus
         {
             get
@@ -322,6 +323,7 @@ namespace QUALARA
         {
             this.returnAuthorizationListField = new System.Collections.Generic.List<ReturnAuthorizationInfoType>();
         }
+        [XmlElement(Order = 0)]
         public string SvcProviderName
         {
             get
