@@ -2016,10 +2016,10 @@ namespace QUALARA
 
         /// <summary>
         /// This writes a wrapper element named InvoiceItemList with one InvoiceItem child per
-        /// entry. Order 14 pins the wrapper's position in this element's sequence. Because
+        /// entry. The wrapper's position in this element's sequence follows declaration order. Because
         /// IsNullable is false, a null entry is skipped rather than written as a nil element.
         /// </summary>
-        [XmlArray(Order = 14)]
+        [XmlArray]
         [XmlArrayItem("InvoiceItem", IsNullable = false)]
         public List<InvoiceItemType> InvoiceItemList
         {
