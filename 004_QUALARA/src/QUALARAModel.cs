@@ -489,7 +489,7 @@ namespace QUALARA {
         /// With IsNullable=false, null entries in the list are not written as nil elements.
         /// </summary>
         [System.Xml.Serialization.XmlArrayItemAttribute("VehicleService", IsNullable=false)]
-        [System.Xml.Serialization.XmlArray(Order=2)]
+        [System.Xml.Serialization.XmlArray()]
         public System.Collections.Generic.List<VehicleSvcType> VehicleServices {
             get {
                 return this.vehicleServicesField;
