@@ -65,7 +65,7 @@ namespace QUALARA {
         /// ItemsElementName[i] names the element for Items[i], and the object at i must fit that
         /// element. Keep both lists the same length and add to them in the same step.
         /// </summary>
-        [System.Xml.Serialization.XmlChoiceIdentifier("ItemsElementName")]
+        [System.Xml.Serialization.XmlChoiceIdentifier("ItemsElementNameArray")]
         public System.Collections.Generic.List<object> Items {
             get {
                 return this.itemsField;
@@ -82,6 +82,19 @@ namespace QUALARA {
             }
             set {
                 this.itemsElementNameField = value;
+            }
+        }
+
+        /// <summary>
+        /// Array view of ItemsElementName, used by the serializer as the choice identifier.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore()]
+        public ItemsChoiceType13[] ItemsElementNameArray {
+            get {
+                return this.itemsElementNameField == null ? null : this.itemsElementNameField.ToArray();
+            }
+            set {
+                this.itemsElementNameField = value == null ? null : new System.Collections.Generic.List<ItemsChoiceType13>(value);
             }
         }
     }
