@@ -48,6 +48,7 @@ namespace QUALARA
             this.applicationInfoField = new ApplicationInfoType();
             this.documentInfoField = new DocumentInfoType();
         }
+        [XmlElement(Order = 0)]
         public string SvcProviderName
         {
             get
@@ -59,6 +60,7 @@ namespace QUALARA
                 this.svcProviderNameField = value;
             }
         }
+        [XmlElement(Order = 1)]
         public DocumentInfoType DocumentInfo
         {
             get
@@ -70,6 +72,7 @@ namespace QUALARA
                 this.documentInfoField = value;
             }
         }
+        [XmlElement(Order = 2)]
         public ApplicationInfoType ApplicationInfo
         {
             get
@@ -81,6 +84,7 @@ namespace QUALARA
                 this.applicationInfoField = value;
             }
         }
+        [XmlElement(Order = 3)]
         public EventInfoType EventInfo
         {
             get
@@ -92,6 +96,7 @@ namespace QUALARA
                 this.eventInfoField = value;
             }
         }
+        [XmlElement(Order = 4)]
         public RepairOrderHeaderType RepairOrderHeader
         {
             get
@@ -103,6 +108,7 @@ namespace QUALARA
                 this.repairOrderHeaderField = value;
             }
         }
+        [XmlElement(Order = 5)]
         public ProfileInfoType ProfileInfo
         {
             get
@@ -114,6 +120,7 @@ namespace QUALARA
                 this.profileInfoField = value;
             }
         }
+        [XmlArray(Order = 6)]
         public List<DamageLineInfoType> DamageLineInfo
         {
             get
@@ -125,6 +132,7 @@ namespace QUALARA
                 this.damageLineInfoField = value;
             }
         }
+        [XmlElement(Order = 7)]
         public string StorageDuration
         {
             get
@@ -136,6 +144,7 @@ namespace QUALARA
                 this.storageDurationField = value;
             }
         }
+        [XmlArray(Order = 8)]
         public List<RepairTotalsInfoType> RepairTotalsInfo
         {
             get
@@ -147,6 +156,7 @@ namespace QUALARA
                 this.repairTotalsInfoField = value;
             }
         }
+        [XmlElement(Order = 9)]
         public PaymentInfoType PaymentInfo
         {
             get
@@ -158,6 +168,7 @@ namespace QUALARA
                 this.paymentInfoField = value;
             }
         }
+        [XmlElement(Order = 10)]
         public string Disclaimers
         {
             get
@@ -169,6 +180,7 @@ namespace QUALARA
                 this.disclaimersField = value;
             }
         }
+        [XmlElement(Order = 11)]
         public RepairLaborType RepairLabor
         {
             get
@@ -193,6 +205,7 @@ namespace QUALARA
                 this.supplierInvoicesField = value;
             }
         }
+        [XmlElement(Order = 13)]
         public ProductionStatusType ProductionStatus
         {
             get
