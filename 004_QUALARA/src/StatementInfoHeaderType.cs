@@ -67,7 +67,7 @@ namespace QUALARA {
         /// that Items[i] is written as. Keep both the same length and change them in the same step,
         /// or serialization fails.
         /// </summary>
-        [System.Xml.Serialization.XmlChoiceIdentifier("ItemsElementName")]
+        [System.Xml.Serialization.XmlChoiceIdentifier("ItemsElementNameArray")]
         public System.Collections.Generic.List<string> Items {
             get {
                 return this.itemsField;
@@ -78,8 +78,8 @@ namespace QUALARA {
         }
         
         /// <summary>
-        /// Not written as an element. The serializer only reads it to pick the element names for
-        /// Items.
+        /// Not written as an element. The serializer reads it, through ItemsElementNameArray, to
+        /// pick the element names for Items.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore()]
         public System.Collections.Generic.List<ItemsChoiceType9> ItemsElementName {
@@ -88,6 +88,16 @@ namespace QUALARA {
             }
             set {
                 this.itemsElementNameField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnore()]
+        public ItemsChoiceType9[] ItemsElementNameArray {
+            get {
+                return this.itemsElementNameField == null ? null : this.itemsElementNameField.ToArray();
+            }
+            set {
+                this.itemsElementNameField = value == null ? null : new System.Collections.Generic.List<ItemsChoiceType9>(value);
             }
         }
         
