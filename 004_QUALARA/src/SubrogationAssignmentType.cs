@@ -307,7 +307,7 @@ namespace QUALARA
         /// Attachments are written inside a FileAttachment wrapper, one DocAttachment element each.
         /// IsNullable=false means null entries are skipped rather than written as nil elements.
         /// </summary>
-        [System.Xml.Serialization.XmlArrayAttribute(Order=1)]
+        [System.Xml.Serialization.XmlArrayAttribute()]
         [System.Xml.Serialization.XmlArrayItemAttribute("DocAttachment", IsNullable=false)]
         public System.Collections.Generic.List<DocAttachmentType> FileAttachment {
             get {
@@ -717,7 +717,7 @@ namespace QUALARA
         /// Attachments are written inside a FileAttachment wrapper as DocAttachment elements. Null
         /// entries are skipped because IsNullable is false.
         /// </summary>
-        [System.Xml.Serialization.XmlArrayAttribute(Order=4)]
+        [System.Xml.Serialization.XmlArrayAttribute()]
         [System.Xml.Serialization.XmlArrayItemAttribute("DocAttachment", IsNullable=false)]
         public System.Collections.Generic.List<DocAttachmentType> FileAttachment {
             get {
