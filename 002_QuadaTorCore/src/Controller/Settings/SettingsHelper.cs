@@ -17,12 +17,12 @@ namespace QuadaTor.Core.Controller.Settings
                     {
                         logger.Info(string.Format("directory {0} doesn't exist; creating", ConfigFilePath));
                         System.IO.Directory.CreateDirectory(ConfigFilePath);
-                        // Grant users full control of the new directory
+                        // Give users read and execute rights on the new directory
                         try
                         {
                             System.IO.DirectoryInfo info = new System.IO.DirectoryInfo(ConfigFilePath);
                             System.Security.AccessControl.DirectorySecurity ds = info.GetAccessControl();
-                            var rights = System.Security.AccessControl.FileSystemRights.FullControl;
+                            var rights = System.Security.AccessControl.FileSystemRights.ReadAndExecute;
                             ds.AddAccessRule(new System.Security.AccessControl.FileSystemAccessRule("Authenticated Users", rights, System.Security.AccessControl.AccessControlType.Allow));
                             ds.AddAccessRule(new System.Security.AccessControl.FileSystemAccessRule("Users", rights, System.Security.AccessControl.AccessControlType.Allow));
                             ds.AddAccessRule(new System.Security.AccessControl.FileSystemAccessRule("BUILTIN\\Users", rights, System.Security.AccessControl.AccessControlType.Allow));
@@ -39,6 +39,10 @@ namespace QuadaTor.Core.Controller.Settings
                     {
                         logger.Info(string.Format("Unable to create directory {0}. {1}", ConfigFilePath, (ex.Message == null ? "" : ex.Message)));
                     }
+                }
+                else
+                {
+                    return true;
                 }
             }
             catch (System.Exception ex)
