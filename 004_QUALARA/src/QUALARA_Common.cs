@@ -984,12 +984,11 @@ namespace QUALARA
             }
         }
         /// <summary>
-        /// The list is wrapped in a VehicleOptions element, with one Option child per entry. Order
-        /// 12 fixes this wrapper's position among the type's elements. IsNullable = false means
-        /// null entries are left out rather than written as nil.
+        /// The list is wrapped in a VehicleOptions element, with one Option child per entry.
+        /// IsNullable = false means null entries are left out rather than written as nil.
         /// </summary>
         [System.Xml.Serialization.XmlArrayItem("Option", IsNullable = false)]
-        [System.Xml.Serialization.XmlArray(Order = 12)]
+        [System.Xml.Serialization.XmlArray]
         public System.Collections.Generic.List<OptionsTypeOption> VehicleOptions
         {
             get
@@ -1305,11 +1304,11 @@ namespace QUALARA
             }
         }
         /// <summary>
-        /// Exterior and Interior are wrapped lists of Color elements, placed at orders 3 and 4
-        /// after the three paint count and description fields.
+        /// Exterior and Interior are wrapped lists of Color elements, placed after the three paint
+        /// count and description fields.
         /// </summary>
         [System.Xml.Serialization.XmlArrayItem("Color", IsNullable = false)]
-        [System.Xml.Serialization.XmlArray(Order = 3)]
+        [System.Xml.Serialization.XmlArray]
         public System.Collections.Generic.List<ExteriorInteriorTypeColor> Exterior
         {
             get
@@ -1322,7 +1321,7 @@ namespace QUALARA
             }
         }
         [System.Xml.Serialization.XmlArrayItem("Color", IsNullable = false)]
-        [System.Xml.Serialization.XmlArray(Order = 4)]
+        [System.Xml.Serialization.XmlArray]
         public System.Collections.Generic.List<ExteriorInteriorTypeColor> Interior
         {
             get
@@ -1543,11 +1542,11 @@ namespace QUALARA
             }
         }
         /// <summary>
-        /// EngineOptions is written as a wrapper with Option children at order 3, after EngineNum,
-        /// EngineDesc and EngineCode.
+        /// EngineOptions is written as a wrapper with Option children, after EngineNum, EngineDesc
+        /// and EngineCode.
         /// </summary>
         [System.Xml.Serialization.XmlArrayItem("Option", IsNullable = false)]
-        [System.Xml.Serialization.XmlArray(Order = 3)]
+        [System.Xml.Serialization.XmlArray]
         public System.Collections.Generic.List<OptionsTypeOption> EngineOptions
         {
             get
@@ -1625,11 +1624,11 @@ namespace QUALARA
             }
         }
         /// <summary>
-        /// TransmissionOptions is written as a wrapper with Option children at order 2, after the
-        /// code and description.
+        /// TransmissionOptions is written as a wrapper with Option children, after the code and
+        /// description.
         /// </summary>
         [System.Xml.Serialization.XmlArrayItem("Option", IsNullable = false)]
-        [System.Xml.Serialization.XmlArray(Order = 2)]
+        [System.Xml.Serialization.XmlArray]
         public System.Collections.Generic.List<OptionsTypeOption> TransmissionOptions
         {
             get
@@ -2028,11 +2027,11 @@ namespace QUALARA
             }
         }
         /// <summary>
-        /// CoverageInfo is written as a wrapper with Coverage children at order 5, following the
-        /// policy number, type, state and the two dates.
+        /// CoverageInfo is written as a wrapper with Coverage children, following the policy
+        /// number, type, state and the two dates.
         /// </summary>
         [System.Xml.Serialization.XmlArrayItem("Coverage", IsNullable = false)]
-        [System.Xml.Serialization.XmlArray(Order = 5)]
+        [System.Xml.Serialization.XmlArray]
         public System.Collections.Generic.List<CoverageInfoTypeCoverage> CoverageInfo
         {
             get
