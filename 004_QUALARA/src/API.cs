@@ -480,7 +480,7 @@ namespace QUALARA
         /// XmlSerializer fails when it writes. Removing or reordering entries must be done on both
         /// lists at once.
         /// </summary>
-        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemsElementName")]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemsElementNameArray")]
         public System.Collections.Generic.List<object> Items
         {
             get
@@ -507,6 +507,19 @@ namespace QUALARA
             set
             {
                 this.itemsElementNameField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public ItemsChoiceType4[] ItemsElementNameArray
+        {
+            get
+            {
+                return this.itemsElementNameField == null ? null : this.itemsElementNameField.ToArray();
+            }
+            set
+            {
+                this.itemsElementNameField = value == null ? null : new System.Collections.Generic.List<ItemsChoiceType4>(value);
             }
         }
     }

@@ -2004,7 +2004,7 @@ namespace QUALARA {
         /// Items1ElementName. The element name comes from that enum, not from the object's runtime
         /// type.
         /// </summary>
-        [XmlChoiceIdentifier("Items1ElementName")]
+        [XmlChoiceIdentifier("Items1ElementNameArray")]
         public System.Collections.Generic.List<object> Items1
         {
             get
@@ -2031,6 +2031,19 @@ namespace QUALARA {
             set
             {
                 this.items1ElementNameField = value;
+            }
+        }
+
+        [XmlIgnore]
+        public Items1ChoiceType1[] Items1ElementNameArray
+        {
+            get
+            {
+                return this.items1ElementNameField == null ? null : this.items1ElementNameField.ToArray();
+            }
+            set
+            {
+                this.items1ElementNameField = value == null ? null : new System.Collections.Generic.List<Items1ChoiceType1>(value);
             }
         }
     }

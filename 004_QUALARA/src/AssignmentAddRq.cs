@@ -1117,7 +1117,7 @@ namespace QUALARA {
         /// <summary>
         /// Entry i is written under the name at ItemsElementName[i]. Change both lists together.
         /// </summary>
-        [System.Xml.Serialization.XmlChoiceIdentifier("ItemsElementName")]
+        [System.Xml.Serialization.XmlChoiceIdentifier("ItemsElementNameArray")]
         public System.Collections.Generic.List<string> Items {
             get {
                 return this.itemsField;
@@ -1137,6 +1137,16 @@ namespace QUALARA {
             }
             set {
                 this.itemsElementNameField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public ItemsChoiceType2[] ItemsElementNameArray {
+            get {
+                return this.itemsElementNameField == null ? null : this.itemsElementNameField.ToArray();
+            }
+            set {
+                this.itemsElementNameField = value == null ? null : new System.Collections.Generic.List<ItemsChoiceType2>(value);
             }
         }
         
@@ -1946,7 +1956,7 @@ namespace QUALARA {
         /// The serializer writes Items[i] under the name given by ItemsElementName[i]. Add to both
         /// lists together.
         /// </summary>
-        [System.Xml.Serialization.XmlChoiceIdentifier("ItemsElementName")]
+        [System.Xml.Serialization.XmlChoiceIdentifier("ItemsElementNameArray")]
         public System.Collections.Generic.List<decimal> Items {
             get {
                 return this.itemsField;
@@ -1966,6 +1976,16 @@ namespace QUALARA {
             }
             set {
                 this.itemsElementNameField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public ItemsChoiceType3[] ItemsElementNameArray {
+            get {
+                return this.itemsElementNameField == null ? null : this.itemsElementNameField.ToArray();
+            }
+            set {
+                this.itemsElementNameField = value == null ? null : new System.Collections.Generic.List<ItemsChoiceType3>(value);
             }
         }
     }

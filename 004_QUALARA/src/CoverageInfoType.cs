@@ -37,7 +37,7 @@ namespace QUALARA
         /// Items and ItemsElementName are parallel lists. The entry at index i of ItemsElementName
         /// names the XML element written for Items[i], so both lists must grow and shrink together.
         /// </summary>
-        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemsElementName")]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemsElementNameArray")]
         public System.Collections.Generic.List<string> Items {
             get {
                 return this.itemsField;
@@ -58,6 +58,16 @@ namespace QUALARA
             }
             set {
                 this.itemsElementNameField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public ItemsChoiceType[] ItemsElementNameArray {
+            get {
+                return this.itemsElementNameField == null ? null : this.itemsElementNameField.ToArray();
+            }
+            set {
+                this.itemsElementNameField = value == null ? null : new System.Collections.Generic.List<ItemsChoiceType>(value);
             }
         }
         

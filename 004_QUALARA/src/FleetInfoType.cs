@@ -55,7 +55,7 @@ namespace QUALARA
         /// ItemsElementName. Both lists must stay the same length and in the same order. For
         /// example, adding a string without adding its enum entry breaks serialization.
         /// </summary>
-        [XmlChoiceIdentifierAttribute("ItemsElementName")]
+        [XmlChoiceIdentifierAttribute("ItemsElementNameArray")]
         public List<string> Items
         {
             get
@@ -81,6 +81,19 @@ namespace QUALARA
             set
             {
                 this.itemsElementNameField = value;
+            }
+        }
+
+        [XmlIgnoreAttribute()]
+        public ItemsChoiceType1[] ItemsElementNameArray
+        {
+            get
+            {
+                return this.itemsElementNameField == null ? null : this.itemsElementNameField.ToArray();
+            }
+            set
+            {
+                this.itemsElementNameField = value == null ? null : new List<ItemsChoiceType1>(value);
             }
         }
 

@@ -64,10 +64,10 @@ namespace QUALARA
         }
 
         /// <summary>
-        /// The choice identifier points at ItemsElementName by property name. Renaming either
+        /// The choice identifier points at ItemsElementNameArray by property name. Renaming either
         /// property without updating this string breaks serialization.
         /// </summary>
-        [System.Xml.Serialization.XmlChoiceIdentifier("ItemsElementName")]
+        [System.Xml.Serialization.XmlChoiceIdentifier("ItemsElementNameArray")]
         public List<ProcurementPartType> Items {
             get {
                 return this.itemsField;
@@ -88,6 +88,16 @@ namespace QUALARA
             }
             set {
                 this.itemsElementNameField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnore()]
+        public ItemsChoiceType5[] ItemsElementNameArray {
+            get {
+                return this.itemsElementNameField == null ? null : this.itemsElementNameField.ToArray();
+            }
+            set {
+                this.itemsElementNameField = value == null ? null : new List<ItemsChoiceType5>(value);
             }
         }
 
