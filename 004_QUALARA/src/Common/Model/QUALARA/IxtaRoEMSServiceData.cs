@@ -48,7 +48,7 @@ namespace QUALARA.Common.Model.QUALARA {
                 where
 	                u.[DeleteTSUTC] is null
 	                and u.[username] = @username
-	                and convert(varbinary, u.password) = convert(varbinary, @password)
+	                and convert(varbinary(max), u.password) = convert(varbinary(max), @password)
 	                and u.Active = 1
 	                and u.DeleteTSUTC is null
 	                and u.AccountTypeID in (

@@ -61,7 +61,7 @@ namespace QUALARA.Common.Model.QUALARA {
             };
 
             if(Password != null) {
-                sbSQL.Append(" and convert(varbinary, u.password) = convert(varbinary, @Password)");
+                sbSQL.Append(" and convert(varbinary(max), u.password) = convert(varbinary(max), @Password)");
                 oParameters.Add(new SqlParameter("@Password", SqlDbType.VarChar) { Value = Password });
             }
 
@@ -275,7 +275,7 @@ namespace QUALARA.Common.Model.QUALARA {
             };
 
             if(Password != null) {
-                sbSQL.Append(" and convert(varbinary, u.password) = convert(varbinary, @Password)");
+                sbSQL.Append(" and convert(varbinary(max), u.password) = convert(varbinary(max), @Password)");
                 oParameters.Add(new SqlParameter("@Password", SqlDbType.VarChar) { Value = Password });
             }
 
