@@ -260,5 +260,20 @@ namespace QuadaTor.Tests
             Assert.Equal(pastMax, left.FileName);
             Assert.Equal(4, left.UploadAttemptCount);
         }
+
+        [Fact]
+        public void SettingsThatCannotBeRead_AtStartOrOnReload_LeaveThePlugInFailedToInitialize()
+        {
+            File.WriteAllText(root + "DalleRex.EMS.Settings.xml", "not settings");
+            service = ServiceInDomain.Create(out domain);
+            service.Start(root);
+            WaitFor(() => service.Logged("DalleRex.EMS status: FailureToInitialize"), "the plug-in failed at start");
+            StopService();
+
+            WriteSettings(AWEMSStandIn.AppPassword, Watched(Folder("reload")));
+            StartService();
+            File.WriteAllText(root + "DalleRex.EMS.Settings.xml", "not settings");
+            WaitFor(() => service.Logged("DalleRex.EMS status: FailureToInitialize"), "the plug-in failed on reload");
+        }
     }
 }
