@@ -47,6 +47,9 @@ namespace QUALARA.Tests
 
             Assert.Empty(result.ErrList);
             Assert.True(result.Success);
+            using (File.Open(Path.Combine(dir, "good.zip"), FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            {
+            }
         }
 
         [Theory]
