@@ -55,7 +55,7 @@ namespace QUALARA
         /// ItemsElementName. Both lists must stay the same length and in the same order. For
         /// example, adding a string without adding its enum entry breaks serialization.
         /// </summary>
-        [XmlChoiceIdentifierAttribute("ItemsElementName")]
+        [XmlChoiceIdentifierAttribute("ItemsElementNameArray")]
         public List<string> Items
         {
             get
@@ -81,6 +81,19 @@ namespace QUALARA
             set
             {
                 this.itemsElementNameField = value;
+            }
+        }
+
+        [XmlIgnoreAttribute()]
+        public ItemsChoiceType1[] ItemsElementNameArray
+        {
+            get
+            {
+                return this.itemsElementNameField == null ? null : this.itemsElementNameField.ToArray();
+            }
+            set
+            {
+                this.itemsElementNameField = value == null ? null : new List<ItemsChoiceType1>(value);
             }
         }
 
@@ -124,7 +137,7 @@ namespace QUALARA
         /// The entries are nested in a CoverageInfo wrapper, with one Coverage element each.
         /// IsNullable=false means a null entry is left out rather than written with xsi:nil.
         /// </summary>
-        [XmlArrayAttribute(Order = 6)]
+        [XmlArrayAttribute()]
         [XmlArrayItemAttribute("Coverage", IsNullable = false)]
         public List<CoverageInfoTypeCoverage> CoverageInfo
         {

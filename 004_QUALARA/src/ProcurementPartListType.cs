@@ -64,10 +64,10 @@ namespace QUALARA
         }
 
         /// <summary>
-        /// The choice identifier points at ItemsElementName by property name. Renaming either
+        /// The choice identifier points at ItemsElementNameArray by property name. Renaming either
         /// property without updating this string breaks serialization.
         /// </summary>
-        [System.Xml.Serialization.XmlChoiceIdentifier("ItemsElementName")]
+        [System.Xml.Serialization.XmlChoiceIdentifier("ItemsElementNameArray")]
         public List<ProcurementPartType> Items {
             get {
                 return this.itemsField;
@@ -88,6 +88,16 @@ namespace QUALARA
             }
             set {
                 this.itemsElementNameField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnore()]
+        public ItemsChoiceType5[] ItemsElementNameArray {
+            get {
+                return this.itemsElementNameField == null ? null : this.itemsElementNameField.ToArray();
+            }
+            set {
+                this.itemsElementNameField = value == null ? null : new List<ItemsChoiceType5>(value);
             }
         }
 
@@ -386,7 +396,7 @@ namespace QUALARA
         /// Written as a wrapper element holding AlternativePart children. A non-null but empty list
         /// still writes the empty wrapper. Null leaves it out.
         /// </summary>
-        [System.Xml.Serialization.XmlArrayAttribute(Order=6)]
+        [System.Xml.Serialization.XmlArrayAttribute()]
         [System.Xml.Serialization.XmlArrayItemAttribute("AlternativePart", IsNullable=false)]
         public List<PartItemRequestInfoType> AlternativePartList {
             get {
@@ -1648,7 +1658,7 @@ namespace QUALARA
         /// Written as a wrapper holding QuotedPart children. An empty list writes an empty wrapper.
         /// Null omits it.
         /// </summary>
-        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute()]
         [System.Xml.Serialization.XmlArrayItemAttribute("QuotedPart", IsNullable=false)]
         public List<QuotedPartType> QuotedPartList {
             get {
@@ -1689,7 +1699,7 @@ namespace QUALARA
         /// Written as a wrapper holding Complication children. Same empty-versus-null rule as
         /// QuotedPartList.
         /// </summary>
-        [System.Xml.Serialization.XmlArrayAttribute(Order=3)]
+        [System.Xml.Serialization.XmlArrayAttribute()]
         [System.Xml.Serialization.XmlArrayItemAttribute("Complication", IsNullable=false)]
         public List<ComplicationType> ComplicationList {
             get {
