@@ -6,7 +6,6 @@ using System.ComponentModel.Composition;
 using QuadaTor.DalleRex.EMS.Core.Model;
 using QuadaTor.Core.Controller;
 using QuadaTor.DalleRex.EMS.Core.Controller;
-using QuadaTor.Service.Plugin.Dallerex;
 using System.IO;
 using System.Text;
 using System.Timers;

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 
-namespace QuadaTor.Service.Plugin.Dallerex
+namespace QuadaTor.Service.Plugin.DalleRex
 {
     using QuadaTor.DalleRex.EMS.Core.AWEMSWebService;
     using QuadaTor.Core.Controller;
