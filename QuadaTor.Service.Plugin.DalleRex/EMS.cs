@@ -671,7 +671,7 @@ namespace QuadaTor.Service.Plugin.DalleRex
                 // The id is the running-thread count just after incrementing, not a unique number:
                 // if one thread finishes before another starts, both can log as [1]. It is only a
                 // tag for log lines.
-                threadId = Convert.ToInt32(RunningThreads.ToString());
+                threadId = RunningThreads;
             }
 
             FileSystemEventArgs e = null;
@@ -796,7 +796,7 @@ namespace QuadaTor.Service.Plugin.DalleRex
                     foreach (Thread t in EnvelopeThreadList)
                     {
                         logger.Warning(String.Format("Waiting for envelope threads to complete before reloading configuration."));
-                        if (!t.Join(settings.EMSTransferTimeoutMS + 5000))
+                        if (!t.Join(timeout))
                         {
                             reloadFailed = true;
                             logger.Warning("Timed out waiting for envelope to finish transferring.");
@@ -812,7 +812,7 @@ namespace QuadaTor.Service.Plugin.DalleRex
                 int tryCount = 1;
                 lock (RetryQueueRunningLock)
                 {
-                    Boolean.TryParse(RetryQueueRunning.ToString(), out tmpRetryQueueRunning);
+                    tmpRetryQueueRunning = RetryQueueRunning;
                 }
 
                 if (tmpRetryQueueRunning)
@@ -822,7 +822,7 @@ namespace QuadaTor.Service.Plugin.DalleRex
                     {
                         lock (RetryQueueRunningLock)
                         {
-                            Boolean.TryParse(RetryQueueRunning.ToString(), out tmpRetryQueueRunning);
+                            tmpRetryQueueRunning = RetryQueueRunning;
                         }
                         tryCount++;
                         System.Threading.Thread.Sleep(1000);

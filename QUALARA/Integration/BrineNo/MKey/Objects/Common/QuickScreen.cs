@@ -218,7 +218,7 @@ namespace QUALARA.Integration.BrineNo.MKey.Objects.Common
                         catch (AuthenticationException e)
                         {
                             client.Close();
-                            Console.WriteLine(string.Format("QuickScreen.cs {0} Error {1}", System.Reflection.MethodBase.GetCurrentMethod().Name.ToString(), e.Message));
+                            Console.WriteLine(string.Format("QuickScreen.cs {0} Error {1}", System.Reflection.MethodBase.GetCurrentMethod().Name, e.Message));
                             return string.Empty;
                         }
                     }
@@ -228,7 +228,7 @@ namespace QUALARA.Integration.BrineNo.MKey.Objects.Common
             }
             catch (System.Exception e)
             {
-                Console.WriteLine(string.Format("QuickScreen.cs {0} Error {1}", System.Reflection.MethodBase.GetCurrentMethod().Name.ToString(), e.Message));
+                Console.WriteLine(string.Format("QuickScreen.cs {0} Error {1}", System.Reflection.MethodBase.GetCurrentMethod().Name, e.Message));
                 return string.Empty;
             }
         }
@@ -265,7 +265,7 @@ namespace QUALARA.Integration.BrineNo.MKey.Objects.Common
                         catch (AuthenticationException e)
                         {
                             client.Close();
-                            Console.WriteLine(string.Format("QuickScreen.cs {0} Error {1}", System.Reflection.MethodBase.GetCurrentMethod().Name.ToString(), e.Message));
+                            Console.WriteLine(string.Format("QuickScreen.cs {0} Error {1}", System.Reflection.MethodBase.GetCurrentMethod().Name, e.Message));
                             return string.Empty;
                         }
                     }
@@ -275,7 +275,7 @@ namespace QUALARA.Integration.BrineNo.MKey.Objects.Common
             }
             catch (System.Exception e)
             {
-                Console.WriteLine(string.Format("QuickScreen.cs {0} Error {1}", System.Reflection.MethodBase.GetCurrentMethod().Name.ToString(), e.Message));
+                Console.WriteLine(string.Format("QuickScreen.cs {0} Error {1}", System.Reflection.MethodBase.GetCurrentMethod().Name, e.Message));
                 return string.Empty;
             }
         }
@@ -371,7 +371,7 @@ namespace QUALARA.Integration.BrineNo.MKey.Objects.Common
             }
             catch (Exception e)
             {
-                Console.WriteLine(string.Format("QuickScreen.cs {0} Error {1}", System.Reflection.MethodBase.GetCurrentMethod().Name.ToString(), e.Message));
+                Console.WriteLine(string.Format("QuickScreen.cs {0} Error {1}", System.Reflection.MethodBase.GetCurrentMethod().Name, e.Message));
                 throw;
             }
         }
