@@ -251,8 +251,8 @@ namespace QUALARA.Integration.NorvaDor
 
                 // The sequence number is padded to 10 digits, for example "42" becomes
                 // "0000000042". An empty reply means the host could not be reached.
-                string xx = qs.GetPreAuth(ga, Request.Header.SequenceNumber.PadLeft(10, '0'), Request.Header.MerchantNumber, Request.Header.EmployeeNumber);
-                if (string.IsNullOrEmpty(xx))
+                string reply = qs.GetPreAuth(ga, Request.Header.SequenceNumber.PadLeft(10, '0'), Request.Header.MerchantNumber, Request.Header.EmployeeNumber);
+                if (string.IsNullOrEmpty(reply))
                     qsr.Errors.Add("Unable to communicate with the TNS Host.");
 
                 if (!qsr.ContainsErrors)
@@ -261,23 +261,23 @@ namespace QUALARA.Integration.NorvaDor
 
                     // The reply is split on the single byte value 30. Empty pieces are dropped, so
                     // repeated separators do not produce empty fields.
-                    string[] xy = xx.Split(Encoding.UTF8.GetChars(new byte[] { 30 }), StringSplitOptions.RemoveEmptyEntries);
+                    string[] pieces = reply.Split(Encoding.UTF8.GetChars(new byte[] { 30 }), StringSplitOptions.RemoveEmptyEntries);
 
                     // Each piece is one field: its first character is the key and the rest,
                     // trimmed, is the value. A later piece with the same key overwrites an earlier
                     // one.
-                    foreach (string xz in xy)
+                    foreach (string piece in pieces)
                     {
                         // A key that matches a property name on GEResponseSubField, letters being
                         // case-sensitive, is stored directly in that property.
-                        if (ge.GetType().GetProperty(xz.Substring(0, 1)) != null)
+                        if (ge.GetType().GetProperty(piece.Substring(0, 1)) != null)
                         {
-                            ge.GetType().GetProperty(xz.Substring(0, 1)).SetValue(ge, xz.Substring(1, xz.Length - 1).Trim(), null);
+                            ge.GetType().GetProperty(piece.Substring(0, 1)).SetValue(ge, piece.Substring(1, piece.Length - 1).Trim(), null);
                         }
-                        else if (Char.IsNumber(xz, 0) || Char.IsSymbol(xz, 0))
+                        else if (Char.IsNumber(piece, 0) || Char.IsSymbol(piece, 0))
                         {
-                            if (ge.GetType().GetProperty(@"_" + (int)Convert.ToChar(xz.Substring(0, 1))) != null)
-                                ge.GetType().GetProperty(@"_" + (int)Convert.ToChar(xz.Substring(0, 1))).SetValue(ge, xz.Substring(1, xz.Length - 1).Trim(), null);
+                            if (ge.GetType().GetProperty(@"_" + (int)Convert.ToChar(piece.Substring(0, 1))) != null)
+                                ge.GetType().GetProperty(@"_" + (int)Convert.ToChar(piece.Substring(0, 1))).SetValue(ge, piece.Substring(1, piece.Length - 1).Trim(), null);
                         }
                     }
 
@@ -434,8 +434,8 @@ namespace QUALARA.Integration.NorvaDor
 
                 // The fixed "01" takes the place of the caller's sequence number, and the
                 // transaction code marks this message as a quick-screen decline.
-                string xx = qs.PreAuthDecision(ga, "01", Request.Header.MerchantNumber, Request.Header.EmployeeNumber, QuickScreen.GEStaticValues.GETransCode.QSDecline);
-                if (string.IsNullOrEmpty(xx))
+                string reply = qs.PreAuthDecision(ga, "01", Request.Header.MerchantNumber, Request.Header.EmployeeNumber, QuickScreen.GEStaticValues.GETransCode.QSDecline);
+                if (string.IsNullOrEmpty(reply))
                     qsr.Errors.Add("Unable to communicate with the TNS Host.");
 
                 if (!qsr.ContainsErrors)
@@ -444,18 +444,18 @@ namespace QUALARA.Integration.NorvaDor
 
                     // The reply is parsed the same way as in QuickScreenPreAuth, so a change to
                     // one parser should be made in both.
-                    string[] xy = xx.Split(Encoding.UTF8.GetChars(new byte[] { 30 }), StringSplitOptions.RemoveEmptyEntries);
+                    string[] pieces = reply.Split(Encoding.UTF8.GetChars(new byte[] { 30 }), StringSplitOptions.RemoveEmptyEntries);
 
-                    foreach (string xz in xy)
+                    foreach (string piece in pieces)
                     {
-                        if (ge.GetType().GetProperty(xz.Substring(0, 1)) != null)
+                        if (ge.GetType().GetProperty(piece.Substring(0, 1)) != null)
                         {
-                            ge.GetType().GetProperty(xz.Substring(0, 1)).SetValue(ge, xz.Substring(1, xz.Length - 1).Trim(), null);
+                            ge.GetType().GetProperty(piece.Substring(0, 1)).SetValue(ge, piece.Substring(1, piece.Length - 1).Trim(), null);
                         }
-                        else if (Char.IsNumber(xz, 0) || Char.IsSymbol(xz, 0))
+                        else if (Char.IsNumber(piece, 0) || Char.IsSymbol(piece, 0))
                         {
-                            if (ge.GetType().GetProperty(@"_" + (int)Convert.ToChar(xz.Substring(0, 1))) != null)
-                                ge.GetType().GetProperty(@"_" + (int)Convert.ToChar(xz.Substring(0, 1))).SetValue(ge, xz.Substring(1, xz.Length - 1).Trim(), null);
+                            if (ge.GetType().GetProperty(@"_" + (int)Convert.ToChar(piece.Substring(0, 1))) != null)
+                                ge.GetType().GetProperty(@"_" + (int)Convert.ToChar(piece.Substring(0, 1))).SetValue(ge, piece.Substring(1, piece.Length - 1).Trim(), null);
                         }
                     }
 
