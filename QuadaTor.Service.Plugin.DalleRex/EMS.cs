@@ -315,7 +315,7 @@ namespace QuadaTor.Service.Plugin.DalleRex
                 EMSSoapClient emsClient = new EMSSoapClient();
                 // The client is opened only to read the configured endpoint address for the log
                 // line.
-                string tmp = emsClient.Endpoint.Address.Uri.ToString();
+                string endpointAddress = emsClient.Endpoint.Address.Uri.ToString();
                 emsClient.Close();
 
                 if (AWEMSSrvHelper == null)
@@ -328,7 +328,7 @@ namespace QuadaTor.Service.Plugin.DalleRex
 
                 // The password is masked so it never reaches the log.
                 logger.Info(String.Format("Endpoint: {0} AppToken: {1}, AppPassword: {2}, ShopUID: {3}",
-                            tmp,
+                            endpointAddress,
                             settings.ServiceSettings.WebServiceAppToken,
                             "********",
                             settings.ServiceSettings.WebServiceShopToken));
