@@ -188,7 +188,6 @@ namespace QUALARA.Integration.BrineNo.MKey.Objects.Common
         /// </summary>
         public string GetPreAuth(GERequestSubField _Request, string WorkOrderID, string MerchantID, string EmployeeID)
         {
-            System.Collections.Hashtable thisHashTable = new System.Collections.Hashtable();
             string result = string.Empty;
             try
             {
@@ -239,7 +238,6 @@ namespace QUALARA.Integration.BrineNo.MKey.Objects.Common
         /// </summary>
         public string PreAuthDecision(GERequestSubField _Request, string WorkOrderID, string MerchantID, string EmployeeID, GEStaticValues.GETransCode _Result)
         {
-            System.Collections.Hashtable thisHashTable = new System.Collections.Hashtable();
             string result = string.Empty;
             try
             {
