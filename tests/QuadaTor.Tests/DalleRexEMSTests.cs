@@ -158,11 +158,11 @@ namespace QuadaTor.Tests
             return new EMSDirectory { Path = path, AddedDate = DateTime.Now.AddDays(-addedDaysAgo) };
         }
 
-        private void StartService()
+        private void StartService(string status = "Running")
         {
             service = ServiceInDomain.Create(out domain);
             service.Start(root);
-            WaitFor(() => service.Logged("DalleRex.EMS status: Running"), "the plug-in running");
+            WaitFor(() => service.Logged("DalleRex.EMS status: " + status), "the plug-in status " + status);
         }
 
         private void StopService()
@@ -265,9 +265,7 @@ namespace QuadaTor.Tests
         public void SettingsThatCannotBeRead_AtStartOrOnReload_LeaveThePlugInFailedToInitialize()
         {
             File.WriteAllText(root + "DalleRex.EMS.Settings.xml", "not settings");
-            service = ServiceInDomain.Create(out domain);
-            service.Start(root);
-            WaitFor(() => service.Logged("DalleRex.EMS status: FailureToInitialize"), "the plug-in failed at start");
+            StartService("FailureToInitialize");
             StopService();
 
             WriteSettings(AWEMSStandIn.AppPassword, Watched(Folder("reload")));
