@@ -1,8 +1,8 @@
 // Stand-in for the NorvaDor TNS host (the quick-screen credit host), which can't be had here.
 // It listens with TLS on this machine, reads one request per connection as QuickScreen writes it
 // (54-byte prefix whose last byte is the low 8 bits of the payload length, the header ending in
-// FS FS RS, then RS-terminated fields) and answers once with RS-separated fields as TNSClient
-// parses them: transaction 60 gets an approval, 62 an answer naming the declined authorization.
+// FS FS RS, then RS-terminated fields) and answers once, in two TLS records, with RS-separated fields as
+// TNSClient parses them: transaction 60 gets an approval, 62 an answer naming the declined authorization.
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -68,7 +68,11 @@ namespace QuadaTor.Stubs.TNSHost
                     string answer = Answer(ReadRequest(ssl));
                     if (answer != null)
                     {
-                        ssl.Write(Encoding.ASCII.GetBytes(answer));
+                        // The reply goes out in two TLS records, as a host may deliver it in several.
+                        byte[] bytes = Encoding.ASCII.GetBytes(answer);
+                        ssl.Write(bytes, 0, bytes.Length / 2);
+                        ssl.Flush();
+                        ssl.Write(bytes, bytes.Length / 2, bytes.Length - bytes.Length / 2);
                         ssl.Flush();
                     }
                 }

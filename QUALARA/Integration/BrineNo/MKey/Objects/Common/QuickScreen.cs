@@ -389,15 +389,19 @@ namespace QUALARA.Integration.BrineNo.MKey.Objects.Common
         // Read the message sent by the server.
         string ReadMessage(SslStream sslStream)
         {
-            // Returns only what one Read call delivers, at most 32767 bytes. Bytes above 0x7F
-            // decode as '?'.
+            // Reads until the server closes the connection, as a reply may arrive over several
+            // reads. Bytes above 0x7F decode as '?'.
             StringBuilder messageData = new StringBuilder();
             Decoder Def = Encoding.ASCII.GetDecoder();
             byte[] buffer = new byte[32767];
-            int bytes = sslStream.Read(buffer, 0, buffer.Length);
-            char[] chars = new char[Def.GetCharCount(buffer, 0, bytes)];
-            Def.GetChars(buffer, 0, bytes, chars, 0);
-            messageData.Append(chars);
+            int bytes = -1;
+            do
+            {
+                bytes = sslStream.Read(buffer, 0, buffer.Length);
+                char[] chars = new char[Def.GetCharCount(buffer, 0, bytes)];
+                Def.GetChars(buffer, 0, bytes, chars, 0);
+                messageData.Append(chars);
+            } while (bytes != 0);
 
             return messageData.ToString();
         }        
