@@ -3,6 +3,7 @@ using System.Text;
 using System.Data;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.Security.Cryptography;
 
 namespace QUALARA.Common.Model.QUALARA {
     public class ServiceTokenData {
@@ -160,7 +161,7 @@ namespace QUALARA.Common.Model.QUALARA {
                 new SqlParameter("@UserAgent", SqlDbType.VarChar) { Value = UserAgent },
                 new SqlParameter("@ExpireTSUTC", SqlDbType.DateTime) { Value = ExpireTSUTC },
                 new SqlParameter("@Username", SqlDbType.VarChar) { Value = (Username == null) ? (object)DBNull.Value : (object)Username },
-                new SqlParameter("@Password", SqlDbType.VarChar) { Value = (Password == null) ? (object)DBNull.Value : (object)Password }
+                new SqlParameter("@Password", SqlDbType.VarChar) { Value = (Password == null) ? (object)DBNull.Value : (object)HashTokenPassword(Username, Password) }
             };
 
             int iKey = this.SQLHelper.QueryReturnKeyInt(sbSQL.ToString(), oParameters);
@@ -311,10 +312,17 @@ namespace QUALARA.Common.Model.QUALARA {
                 new SqlParameter("@ServiceName", SqlDbType.VarChar) { Value = ServiceName },
                 new SqlParameter("@ServiceToken", SqlDbType.VarChar) { Value = ServiceToken },
                 new SqlParameter("@ClientIP", SqlDbType.VarChar) { Value = ClientIP },
-                new SqlParameter("@Password", SqlDbType.VarChar) { Value = Password }
+                new SqlParameter("@Password", SqlDbType.VarChar) { Value = HashTokenPassword(ServiceToken, Password) }
             };
 
             return SQLHelper.QueryReturnDataTable(sbSQL.ToString(), oParameters);
+        }
+
+        //The token table keeps only a salted hash of the password, never the password itself; the user name, compared without case as SQL Server does, is the salt.
+        private static string HashTokenPassword(string Username, string Password) {
+            using(Rfc2898DeriveBytes pbkdf2 = new Rfc2898DeriveBytes(Password, Encoding.UTF8.GetBytes(("WebServiceAuthToken:" + Username).ToLowerInvariant()), 10000, HashAlgorithmName.SHA256)) {
+                return Convert.ToBase64String(pbkdf2.GetBytes(32));
+            }
         }
     }
 }
