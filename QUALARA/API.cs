@@ -480,7 +480,7 @@ namespace QUALARA
         /// XmlSerializer fails when it writes. Removing or reordering entries must be done on both
         /// lists at once.
         /// </summary>
-        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemsElementNameArray")]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.Collections.Generic.List<object> Items
         {
             get
@@ -490,6 +490,25 @@ namespace QUALARA
             set
             {
                 this.itemsField = value;
+            }
+        }
+
+        /// <summary>
+        /// Array view of Items, which the serializer reads and writes, as it requires an array for a choice.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("FulFilledPartSubstitute", typeof(FulFilledPartSubstituteType))]
+        [System.Xml.Serialization.XmlElementAttribute("FulfilledMaterial", typeof(FulfilledPartType))]
+        [System.Xml.Serialization.XmlElementAttribute("FulfilledPart", typeof(FulfilledPartType))]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemsElementNameArray")]
+        public object[] ItemsArray
+        {
+            get
+            {
+                return this.itemsField == null ? null : this.itemsField.ToArray();
+            }
+            set
+            {
+                this.itemsField = value == null ? null : new System.Collections.Generic.List<object>(value);
             }
         }
 
@@ -758,6 +777,8 @@ namespace QUALARA
         /// The element name for this string is taken from Item1ElementName, not from the property
         /// name. Assign both together.
         /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("MaterialDesc")]
+        [System.Xml.Serialization.XmlElementAttribute("PartDesc")]
         [System.Xml.Serialization.XmlChoiceIdentifierAttribute("Item1ElementName")]
         public string Item1
         {
@@ -1195,6 +1216,8 @@ namespace QUALARA
         /// <summary>
         /// Written under the element name chosen by Item1ElementName. Keep the two in step.
         /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("MaterialDesc")]
+        [System.Xml.Serialization.XmlElementAttribute("PartDesc")]
         [System.Xml.Serialization.XmlChoiceIdentifierAttribute("Item1ElementName")]
         public string Item1
         {

@@ -2000,11 +2000,11 @@ namespace QUALARA {
             }
         }
         /// <summary>
-        /// XmlChoiceIdentifier ties each object in Items1 to the enum value at the same index in
+        /// XmlChoiceIdentifier, on Items1Array, ties each object in Items1 to the enum value at the same index in
         /// Items1ElementName. The element name comes from that enum, not from the object's runtime
         /// type.
         /// </summary>
-        [XmlChoiceIdentifier("Items1ElementNameArray")]
+        [XmlIgnore]
         public System.Collections.Generic.List<object> Items1
         {
             get
@@ -2014,6 +2014,25 @@ namespace QUALARA {
             set
             {
                 this.items1Field = value;
+            }
+        }
+
+        /// <summary>
+        /// Array view of Items1, which the serializer reads and writes, as it requires an array for a choice.
+        /// </summary>
+        [XmlElement("PropertyDamageAssignment", typeof(PropertyDamageAssignmentType))]
+        [XmlElement("RentalAssignment", typeof(RentalAssignmentType))]
+        [XmlElement("VehicleDamageAssignment", typeof(VehicleDamageAssignmentType))]
+        [XmlChoiceIdentifier("Items1ElementNameArray")]
+        public object[] Items1Array
+        {
+            get
+            {
+                return this.items1Field == null ? null : this.items1Field.ToArray();
+            }
+            set
+            {
+                this.items1Field = value == null ? null : new System.Collections.Generic.List<object>(value);
             }
         }
 

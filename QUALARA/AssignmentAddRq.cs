@@ -103,13 +103,30 @@ namespace QUALARA {
         /// The serializer picks each element's name from Items1ElementName at the same index. Add
         /// or remove entries in both lists together, never in only one.
         /// </summary>
-        [System.Xml.Serialization.XmlChoiceIdentifier("Items1ElementName")]
+        [System.Xml.Serialization.XmlIgnore]
         public System.Collections.Generic.List<object> Items1 {
             get {
                 return this.items1Field;
             }
             set {
                 this.items1Field = value;
+            }
+        }
+
+        /// <summary>
+        /// Array view of Items1, which the serializer reads and writes, as it requires an array for a choice.
+        /// </summary>
+        [System.Xml.Serialization.XmlElement("PropertyDamageAssignment", typeof(PropertyDamageAssignmentType))]
+        [System.Xml.Serialization.XmlElement("RentalAssignment", typeof(RentalAssignmentType))]
+        [System.Xml.Serialization.XmlElement("SubrogationAssignment", typeof(SubrogationAssignmentType))]
+        [System.Xml.Serialization.XmlElement("VehicleDamageAssignment", typeof(VehicleDamageAssignmentType))]
+        [System.Xml.Serialization.XmlChoiceIdentifier("Items1ElementNameArray")]
+        public object[] Items1Array {
+            get {
+                return this.items1Field == null ? null : this.items1Field.ToArray();
+            }
+            set {
+                this.items1Field = value == null ? null : new System.Collections.Generic.List<object>(value);
             }
         }
         
@@ -124,6 +141,19 @@ namespace QUALARA {
             }
             set {
                 this.items1ElementNameField = value;
+            }
+        }
+
+        /// <summary>
+        /// Array view of Items1ElementName, as the serializer requires an array for this choice.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public Items1ChoiceType[] Items1ElementNameArray {
+            get {
+                return this.items1ElementNameField == null ? null : this.items1ElementNameField.ToArray();
+            }
+            set {
+                this.items1ElementNameField = value == null ? null : new System.Collections.Generic.List<Items1ChoiceType>(value);
             }
         }
     }
@@ -765,6 +795,10 @@ namespace QUALARA {
         /// The serializer reads ItemElementName to decide the element name for this value. The
         /// value's type has to match that choice.
         /// </summary>
+        [System.Xml.Serialization.XmlElement("Address", typeof(AddressType))]
+        [System.Xml.Serialization.XmlElement("CommEmail", typeof(string))]
+        [System.Xml.Serialization.XmlElement("CommInstantMessaging", typeof(CommInstantMessagingType))]
+        [System.Xml.Serialization.XmlElement("CommPhone", typeof(string))]
         [System.Xml.Serialization.XmlChoiceIdentifier("ItemElementName")]
         public object Item {
             get {
@@ -1117,13 +1151,29 @@ namespace QUALARA {
         /// <summary>
         /// Entry i is written under the name at ItemsElementName[i]. Change both lists together.
         /// </summary>
-        [System.Xml.Serialization.XmlChoiceIdentifier("ItemsElementNameArray")]
+        [System.Xml.Serialization.XmlIgnore]
         public System.Collections.Generic.List<string> Items {
             get {
                 return this.itemsField;
             }
             set {
                 this.itemsField = value;
+            }
+        }
+
+        /// <summary>
+        /// Array view of Items, which the serializer reads and writes, as it requires an array for a choice.
+        /// </summary>
+        [System.Xml.Serialization.XmlElement("EstimatorID")]
+        [System.Xml.Serialization.XmlElement("FirstName")]
+        [System.Xml.Serialization.XmlElement("LastName")]
+        [System.Xml.Serialization.XmlChoiceIdentifier("ItemsElementNameArray")]
+        public string[] ItemsArray {
+            get {
+                return this.itemsField == null ? null : this.itemsField.ToArray();
+            }
+            set {
+                this.itemsField = value == null ? null : new System.Collections.Generic.List<string>(value);
             }
         }
         
@@ -1956,13 +2006,28 @@ namespace QUALARA {
         /// The serializer writes Items[i] under the name given by ItemsElementName[i]. Add to both
         /// lists together.
         /// </summary>
-        [System.Xml.Serialization.XmlChoiceIdentifier("ItemsElementNameArray")]
+        [System.Xml.Serialization.XmlIgnore]
         public System.Collections.Generic.List<decimal> Items {
             get {
                 return this.itemsField;
             }
             set {
                 this.itemsField = value;
+            }
+        }
+
+        /// <summary>
+        /// Array view of Items, which the serializer reads and writes, as it requires an array for a choice.
+        /// </summary>
+        [System.Xml.Serialization.XmlElement("AdjustmentAmt")]
+        [System.Xml.Serialization.XmlElement("AdjustmentPct")]
+        [System.Xml.Serialization.XmlChoiceIdentifier("ItemsElementNameArray")]
+        public decimal[] ItemsArray {
+            get {
+                return this.itemsField == null ? null : this.itemsField.ToArray();
+            }
+            set {
+                this.itemsField = value == null ? null : new System.Collections.Generic.List<decimal>(value);
             }
         }
         

@@ -120,7 +120,7 @@ namespace QUALARA
         /// XmlSerializer walks both lists together. Add, remove and reorder entries in both lists
         /// in step, or values are written under the wrong element name.
         /// </summary>
-        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("Items1ElementName")]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public List<object> Items1
         {
             get
@@ -130,6 +130,25 @@ namespace QUALARA
             set
             {
                 this.items1Field = value;
+            }
+        }
+
+        /// <summary>
+        /// Array view of Items1, which the serializer reads and writes, as it requires an array for a choice.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("PropertyDamageAssignment", typeof(PropertyDamageAssignmentType))]
+        [System.Xml.Serialization.XmlElementAttribute("RentalAssignment", typeof(RentalAssignmentType))]
+        [System.Xml.Serialization.XmlElementAttribute("VehicleDamageAssignment", typeof(VehicleDamageAssignmentType))]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("Items1ElementNameArray")]
+        public object[] Items1Array
+        {
+            get
+            {
+                return this.items1Field == null ? null : this.items1Field.ToArray();
+            }
+            set
+            {
+                this.items1Field = value == null ? null : new List<object>(value);
             }
         }
 
@@ -148,6 +167,22 @@ namespace QUALARA
             set
             {
                 this.items1ElementNameField = value;
+            }
+        }
+
+        /// <summary>
+        /// Array view of Items1ElementName, as the serializer requires an array for this choice.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public Items1ChoiceType2[] Items1ElementNameArray
+        {
+            get
+            {
+                return this.items1ElementNameField == null ? null : this.items1ElementNameField.ToArray();
+            }
+            set
+            {
+                this.items1ElementNameField = value == null ? null : new List<Items1ChoiceType2>(value);
             }
         }
     }
@@ -1102,6 +1137,8 @@ namespace QUALARA
         /// Item is written under whichever element ItemElementName names. Set ItemElementName
         /// whenever Item is set, because the enum's default value otherwise picks the element name.
         /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("Percentage")]
+        [System.Xml.Serialization.XmlElementAttribute("Rate")]
         [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
         public decimal Item
         {
@@ -1137,6 +1174,8 @@ namespace QUALARA
         /// Item1 works like Item but is paired with Item1ElementName, which has its own enum type.
         /// The two choices are independent, so each value needs its own identifier set.
         /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("ThresholdAmt")]
+        [System.Xml.Serialization.XmlElementAttribute("ThresholdHours")]
         [System.Xml.Serialization.XmlChoiceIdentifierAttribute("Item1ElementName")]
         public decimal Item1
         {
@@ -1901,6 +1940,8 @@ namespace QUALARA
         /// This value is written under the element named by ItemElementName, so both must be
         /// assigned together.
         /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("GoodsServicesTaxRate")]
+        [System.Xml.Serialization.XmlElementAttribute("HarmonizedTaxRate")]
         [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
         public decimal Item
         {

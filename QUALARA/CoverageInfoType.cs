@@ -37,13 +37,28 @@ namespace QUALARA
         /// Items and ItemsElementName are parallel lists. The entry at index i of ItemsElementName
         /// names the XML element written for Items[i], so both lists must grow and shrink together.
         /// </summary>
-        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemsElementNameArray")]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.Collections.Generic.List<string> Items {
             get {
                 return this.itemsField;
             }
             set {
                 this.itemsField = value;
+            }
+        }
+
+        /// <summary>
+        /// Array view of Items, which the serializer reads and writes, as it requires an array for a choice.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("CoverageCategory")]
+        [System.Xml.Serialization.XmlElementAttribute("CoverageCode")]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemsElementNameArray")]
+        public string[] ItemsArray {
+            get {
+                return this.itemsField == null ? null : this.itemsField.ToArray();
+            }
+            set {
+                this.itemsField = value == null ? null : new System.Collections.Generic.List<string>(value);
             }
         }
         

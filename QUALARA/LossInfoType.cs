@@ -312,6 +312,8 @@ namespace QUALARA
         /// be set together, because the enum's default member is used if ItemElementName is never
         /// assigned.
         /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("CatPropertyInspectionNum")]
+        [System.Xml.Serialization.XmlElementAttribute("CatVehicleInspectionNum")]
         [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
         public string Item {
             get {
@@ -489,6 +491,8 @@ namespace QUALARA
         /// This is a second choice slot, independent of Item. Its element name comes from
         /// Item1ElementName, and the same pairing rule applies.
         /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("FederalLitigationVenue")]
+        [System.Xml.Serialization.XmlElementAttribute("StateLitigationVenue")]
         [System.Xml.Serialization.XmlChoiceIdentifierAttribute("Item1ElementName")]
         public string Item1 {
             get {

@@ -64,16 +64,31 @@ namespace QUALARA
         }
 
         /// <summary>
-        /// The choice identifier points at ItemsElementNameArray by property name. Renaming either
+        /// The choice identifier on ItemsArray points at ItemsElementNameArray by property name. Renaming either
         /// property without updating this string breaks serialization.
         /// </summary>
-        [System.Xml.Serialization.XmlChoiceIdentifier("ItemsElementNameArray")]
+        [System.Xml.Serialization.XmlIgnore]
         public List<ProcurementPartType> Items {
             get {
                 return this.itemsField;
             }
             set {
                 this.itemsField = value;
+            }
+        }
+
+        /// <summary>
+        /// Array view of Items, which the serializer reads and writes, as it requires an array for a choice.
+        /// </summary>
+        [System.Xml.Serialization.XmlElement("ProcurementMaterial")]
+        [System.Xml.Serialization.XmlElement("ProcurementPart")]
+        [System.Xml.Serialization.XmlChoiceIdentifier("ItemsElementNameArray")]
+        public ProcurementPartType[] ItemsArray {
+            get {
+                return this.itemsField == null ? null : this.itemsField.ToArray();
+            }
+            set {
+                this.itemsField = value == null ? null : new List<ProcurementPartType>(value);
             }
         }
         
@@ -359,6 +374,8 @@ namespace QUALARA
         /// Choice on a single value. ItemElementName decides which element name Item is written
         /// under, and on read it records which name was found.
         /// </summary>
+        [System.Xml.Serialization.XmlElement("SelectedMaterial")]
+        [System.Xml.Serialization.XmlElement("SelectedPart")]
         [System.Xml.Serialization.XmlChoiceIdentifier("ItemElementName")]
         public PartItemRequestInfoType Item {
             get {
@@ -635,6 +652,8 @@ namespace QUALARA
         /// The choice identifier names Item1ElementName by string. Keep the two in step when
         /// renaming.
         /// </summary>
+        [System.Xml.Serialization.XmlElement("MaterialDesc")]
+        [System.Xml.Serialization.XmlElement("PartDesc")]
         [System.Xml.Serialization.XmlChoiceIdentifier("Item1ElementName")]
         public string Item1 {
             get {
@@ -745,6 +764,8 @@ namespace QUALARA
         /// Choice identifier names Item2ElementName by string. Item2 must be set to null to leave
         /// the element out.
         /// </summary>
+        [System.Xml.Serialization.XmlElement("MaterialNoteInfo")]
+        [System.Xml.Serialization.XmlElement("PartNoteInfo")]
         [System.Xml.Serialization.XmlChoiceIdentifier("Item2ElementName")]
         public LineNoteInfoType Item2 {
             get {
@@ -1672,6 +1693,8 @@ namespace QUALARA
         /// <summary>
         /// The element name comes from ItemElementName. Set both together.
         /// </summary>
+        [System.Xml.Serialization.XmlElement("FulfilledMaterialList")]
+        [System.Xml.Serialization.XmlElement("FulfilledPartList")]
         [System.Xml.Serialization.XmlChoiceIdentifier("ItemElementName")]
         public FulfilledPartListType Item {
             get {

@@ -51,6 +51,8 @@ namespace QUALARA
         /// The element name for Item comes from ItemElementName. Set both together, or the enum's
         /// default member decides the name.
         /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("AttachmentMemo")]
+        [System.Xml.Serialization.XmlElementAttribute("AttachmentTitle")]
         [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
         public string Item {
             get {
@@ -256,6 +258,8 @@ namespace QUALARA
         private decimal itemField;
         private ItemChoiceType3 itemElementNameField;
         
+        [System.Xml.Serialization.XmlElementAttribute("AuthorityAmt")]
+        [System.Xml.Serialization.XmlElementAttribute("AuthorityPct")]
         [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
         public decimal Item {
             get {
