@@ -1,8 +1,9 @@
 // Stand-in for the NorvaDor TNS host (the quick-screen credit host), which can't be had here.
 // It listens with TLS on this machine, reads one request per connection as QuickScreen writes it
 // (54-byte prefix whose last byte is the low 8 bits of the payload length, the header ending in
-// FS FS RS, then RS-terminated fields) and answers once, in two TLS records, with RS-separated fields as
-// TNSClient parses them: transaction 60 gets an approval, 62 an answer naming the declined authorization.
+// FS FS RS, then RS-terminated fields) and answers once, in two TLS records, with RS-separated
+// fields as TNSClient parses them: transaction 60 gets an approval, 62 an answer naming the
+// declined authorization.
 using System;
 using System.Collections.Generic;
 using System.Net;

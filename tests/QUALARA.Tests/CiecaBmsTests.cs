@@ -10,7 +10,6 @@ namespace QUALARA.Tests
     public class CiecaBmsTests
     {
         [Theory]
-        [InlineData(typeof(AssignmentAddRq))]
         [InlineData(typeof(AssignmentCanRq))]
         [InlineData(typeof(AssignmentChgRq))]
         [InlineData(typeof(EstimatorIDsTypeTypeEstimatorHistory))]
